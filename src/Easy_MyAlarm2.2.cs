@@ -7,14 +7,11 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using iptb;
 using Modbus.Device;
-using Modbus.IO;
-using Modbus.Data;
-using Audio;
 
 
 namespace Easy_MyAlarm2
 {
-     public class NavTab : System.Windows.Forms.TabControl
+     public class EasyTabControl : System.Windows.Forms.TabControl
       {
           /// <summary>
           /// Defaults to false, so headers are hidden unless a caller sets HeaderVisible to true.
@@ -65,9 +62,9 @@ namespace Easy_MyAlarm2
     /// <summary>
     /// Classe di traduzione
     /// </summary>
-    class traduzioni
+    static class StringHelper
     {
-        public static string getString(string key)
+        public static string GetResourceString(string key)
         {
             //sistemo la chiave di ricerca
             key = key.Trim();

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using IPTB;
 
 namespace Easy_MyAlarm2
 {
@@ -22,7 +21,7 @@ namespace Easy_MyAlarm2
 			// Settings live in an ini file under the user's documents folder; the language
 			// defaults to "en" when absent.
 			inifile = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-			inifile = System.IO.Path.Combine(inifile, "Dratefen\\Easy_MyAlarm2\\Easy_MyAlarm2.ini");
+			inifile = System.IO.Path.Combine(inifile, "Brightel\\Easy_MyAlarm2\\Easy_MyAlarm2.ini");
 			cult = clsINI.INI_LEGGI(inifile, "GENERAL", "LANGUAGE", "en");
 
 			/* TAB INDEX - AVOID LANGUAGE INITIALIZE CONFLICT */

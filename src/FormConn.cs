@@ -7,7 +7,6 @@ using System.IO.Ports;
 using System.Threading;
 using System.Xml.Serialization;
 using System.IO;
-using iptb.util;
 
 namespace Easy_MyAlarm2
 {
@@ -417,7 +416,7 @@ namespace Easy_MyAlarm2
         {
             openFileDialog.Filter = "MyAlarm2 Firmware|" + MY2RTU.FirmwareFilename;
             openFileDialog.FileName = MY2RTU.FirmwareFilename;
-            openFileDialog.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), @"Contoso\Easy_MyAlarm2\update");
+            openFileDialog.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), @"Brightel\Easy_MyAlarm2\update");
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Dratefen.Libs;
 using System.IO;
 using System.IO.Ports;
 using System.Threading;
@@ -299,7 +298,7 @@ namespace Easy_MyAlarm2
         private void btnSelectFWUpdate_Click(object sender, EventArgs e)
         {
             string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            path = Path.Combine(path, "Dratefen");
+            path = Path.Combine(path, "Brightel");
             path = Path.Combine(path, "Easy_MyAlarm2");
             path = Path.Combine(path, "update");
 

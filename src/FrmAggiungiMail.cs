@@ -44,7 +44,7 @@ namespace Easy_MyAlarm2
         public FrmAggiungiMail(DataTypes.Contact input = null)
         {
             inifile = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            inifile = System.IO.Path.Combine(inifile, "Dratefen");
+            inifile = System.IO.Path.Combine(inifile, "Brightel");
             inifile = System.IO.Path.Combine(inifile, "Easy_MyAlarm2");
             inifile = System.IO.Path.Combine(inifile, "Easy_MyAlarm2.ini");
             string language = "";

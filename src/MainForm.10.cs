@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using boilerCtrl;
-using Modbus.Utility;
 using System.Net.NetworkInformation;
 using IPV6TextBox;
 

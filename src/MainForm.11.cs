@@ -9,73 +9,11 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Controlli;
-using boilerCtrl;
 
 namespace Easy_MyAlarm2
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        public clsConfiguration conf; //qui è contenuta la configurazione
-        public clsSeriale mCom;
-        private bool isloading = false;
-
-        private Dictionary<int, string> codiciInternazionali = new Dictionary<int, string>();
-        private Dictionary<int, string> statoInternazionali = new Dictionary<int, string>();
-
-        internal ProgressBar pBar1;
-        internal Button Btn_InviaCfg;
-        internal ProgressBar pBar3;
-        internal Button btnSendStrum;
-        internal Button btnChangeCfg;
-        internal ComboBox ComboBoxFast12;
-        internal ComboBox ComboBoxFast15;
-        internal ComboBox ComboBoxFast14;
-        internal ComboBox ComboBoxFast13;
-        internal ComboBox ComboBoxFast8;
-        internal ComboBox ComboBoxFast11;
-        internal ComboBox ComboBoxFast10;
-        internal ComboBox ComboBoxFast9;
-        internal ComboBox ComboBoxFast4;
-        internal ComboBox ComboBoxFast7;
-        internal ComboBox ComboBoxFast6;
-        internal ComboBox ComboBoxFast5;
-        internal ComboBox ComboBoxFast0;
-        internal ComboBox ComboBoxFast3;
-        internal ComboBox ComboBoxFast2;
-        internal ComboBox ComboBoxFast1;
-        internal TextBox txtCodiceInternazionaleRubrica;
-        internal TextBox txtNumeroAggiungereRubrica;
-        internal ComboBox ComboBoxPaeseRubrica;
-        internal GroupBox groupBoxCorrStrActions;
-        private NumericUpDown numericUpDownCorrStrComTime3;
-        internal ComboBox comboBoxCorrStrCommand3;
-        private NumericUpDown numericUpDownCorrStrComTime2;
-        internal ComboBox comboBoxCorrStrCommand2;
-        private NumericUpDown numericUpDownCorrStrComTime1;
-        internal ComboBox comboBoxCorrStrCommand1;
-        internal CheckBox checkBoxCorrStrExeAct;
-        internal NumericUpDown numericUpDownTempoComandoTcomfort2;
-        internal Label label913;
-        internal NumericUpDown numericUpDownTempoComandoTcomfort1;
-        internal ComboBox comboBoxComandoAccensioneCaldaia;
-        internal Label label912;
-        internal ComboBox comboBoxComandoSpegnimentoCaldaia;
-        internal Label label910;
-        internal Label label911;
-        private NumericUpDown numericUpDownTMaxTempoComando3Caldaia;
-        internal ComboBox comboBoxTMaxComando3Caldaia;
-        private NumericUpDown numericUpDownTMaxTempoComando2Caldaia;
-        internal ComboBox comboBoxTMaxComando2Caldaia;
-        internal ComboBox comboBoxTMaxComando1Caldaia;
-        private NumericUpDown numericUpDownTMinTempoComando3Caldaia;
-        internal ComboBox comboBoxTMinComando3Caldaia;
-        private NumericUpDown numericUpDownTMinTempoComando2Caldaia;
-        internal ComboBox comboBoxTMinComando2Caldaia;
-        private NumericUpDown numericUpDownTMinTempoComando1Caldaia;
-        internal ComboBox comboBoxTMinComando1Caldaia;
-        internal ComboBox ComboBoxTipoTimer;
-        internal NumericUpDown NumericUpDownTempoAcquisizioneLogger;
-        internal Button btnNavSalvaM;
 
 
         #region CORRELATA GESTIONE STRUMENTI/T5 CORIDA

@@ -1,4 +1,3 @@
-using Guid1000;
 using System;
 using System.IO.Ports;
 using System.Resources;

@@ -672,7 +672,7 @@ namespace Easy_MyAlarm2
         private void btnSelectFWUpdate_Click(object sender, EventArgs e)
         {
             String rPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            rPath = Path.Combine(rPath, "Northbay");
+            rPath = Path.Combine(rPath, "Brightel");
             rPath = Path.Combine(rPath, "Easy_MyAlarm2");
             rPath = Path.Combine(rPath, "update");
             OpenFileDialog fileChooser = new OpenFileDialog();

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Controlli;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 
 namespace Easy_MyAlarm2
 {

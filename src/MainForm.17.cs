@@ -1,11 +1,9 @@
 using Easy_MyAlarm2.Properties;
-using Modbus;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Controlli;
-using boilerCtrl;
 
 using SenecaAudio;
 

@@ -5,11 +5,8 @@ using System.Drawing.Text;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 using Easy_MyAlarm2.Properties;
-using EasyPort;
-using iptbControl;
-using Modbus;
 namespace Easy_MyAlarm2
 {
 	public partial class MainForm : Form
@@ -219,7 +216,7 @@ namespace Easy_MyAlarm2
 			result.Add(TEST_IMEI, regval);
 			// The password is read from a different register depending on IsFullOption. Both cases
 			// read 4 registers, which are decoded later as a 4-register string.
-			if (this.MY2RTU.IsFullOption)
+			if (MY2RTU.IsFullOption)
 			{
 				regAddr = registri.getRegFromLabel("password_myalm2_4");
 			}

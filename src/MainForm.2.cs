@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Modbus.Serial;
-using Modbus.Data;
 using System.Drawing;
 using System.IO.Ports;
 using System.IO;
@@ -13,7 +11,6 @@ using Easy_MyAlarm2.Properties;
 using SenecaAudio;
 using System.Threading;
 using Timer = System.Windows.Forms.Timer;
-using Message = Modbus.Message;
 
 
 namespace Easy_MyAlarm2

@@ -10,9 +10,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using HAVC;
 using SenecaAudio;
-using SerialPortLibrary;
 using System.Xml.Schema;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,7 +1,4 @@
-using Seneca.Lib;
 using SenecaAudio;
-using SenecaAudio.Audio;
-using SenecaMyAlarmLibrary;
 using System;
 using System.Collections;
 using System.IO;

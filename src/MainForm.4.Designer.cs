@@ -1,7 +1,6 @@
 namespace Easy_MyAlarm2
 {
     using Easy_MyAlarm2.Moduli;
-    using SenecaButton;
     using System;
     using System.ComponentModel;
     using System.Drawing;

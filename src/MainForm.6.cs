@@ -6,27 +6,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Globalization;
-using tabNavigator;
+using static Easy_MyAlarm2.tabNavigator;
 using System.IO;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 using System.Net.NetworkInformation;
 using Easy_MyAlarm2.Properties;
 using iptb;
-using Corrieri;
-using EasyUpdateLibrary;
-using EMy2_Loggers;
 using EMY2_Converter;
-using MyAlarm2_Libs;
-using Renci.SshNet;
-using Ripristino;
 using System.Collections.Concurrent;
-using FileOps;
-using SharpCompress.Readers;
-using SharpCompress.Common;
-using Easy;
 using System.Timers;
 using System.ComponentModel;
-using NewGraph;
 
 namespace Easy_MyAlarm2
 {

@@ -17,7 +17,7 @@ namespace Easy_MyAlarm2
         /// Removes only the first contact whose indice matches; later duplicates stay. The return
         /// also prevents skipping an element after RemoveAt shifts the list.
         /// </summary>
-        private void cancellaSIMDatagrid(int index)
+        internal void cancellaSIMDatagrid(int index)
         {
             for (int cont = 0; cont < conf.simBook.Count; cont++)
             {
@@ -62,7 +62,7 @@ namespace Easy_MyAlarm2
         /// the number "0". The return value is the raw status word, and analizzaEsitoSim interprets
         /// its top nibble.
         /// </summary>
-        private int setNumeroRubrica(string numero, int index, ref ProgressBar bar)
+        internal int setNumeroRubrica(string numero, int index, ref ProgressBar bar)
         {
             startComm();
             bar.Value = 0;
@@ -196,7 +196,7 @@ namespace Easy_MyAlarm2
         /// reaches dim. Slot 0 is never read. Empty slots (name[0] == 0) still advance the index
         /// but do not count toward numRubrica. The first failed read aborts the whole read.
         /// </summary>
-        private bool leggiRubricaSim(ref ProgressBar bar)
+        internal bool leggiRubricaSim(ref ProgressBar bar)
         {
             startComm();
             bar.Value = 0;
@@ -256,7 +256,7 @@ namespace Easy_MyAlarm2
         /// therefore be defined with matching bits. Any value outside the four listed cases counts
         /// as an error.
         /// </summary>
-        private bool analizzaEsitoSim(int val, bool show = false)
+        internal bool analizzaEsitoSim(int val, bool show = false)
         {
             val = (ushort)(val & 0xF000);   //0xF000 Contiene i dati di esito comando
             switch (val)

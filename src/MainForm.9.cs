@@ -10,8 +10,6 @@ using System.ServiceProcess;
 using System.Data.SqlClient;
 using IPV6TextBox;
 #region Using directives
-using MyAlarm.ML;
-using MyAlarm.GP;
 #endregion
 
 namespace Easy_MyAlarm2 {

@@ -8,11 +8,7 @@ using System.Text;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Mail;
 using System.Timers;
-using passwordKeyBoard;
-using boilerCtrl;
 using iptb;
-using Graphic;
-using otaBin;       // Cartella COMUNE
 using SenecaAudio;  // Cartella COMUNE
 
 namespace Easy_MyAlarm2

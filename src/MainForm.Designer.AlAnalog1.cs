@@ -1,5 +1,4 @@
 #nullable disable
-using Modbus;
 using System;
 using System.Data;
 using System.Drawing;

@@ -465,13 +465,13 @@ namespace Easy_MyAlarm2
         this.label22 = new System.Windows.Forms.Label();
         this.label25 = new System.Windows.Forms.Label();
         this.labelAnIn1Misura = new System.Windows.Forms.Label();
-        this.DratefenGroupBox49 = new System.Windows.Forms.GroupBox();
+        this.SenecaGroupBox49 = new System.Windows.Forms.GroupBox();
         this.label662 = new System.Windows.Forms.Label();
         this.TextBoxGPSCoord = new System.Windows.Forms.TextBox();
         this.label660 = new System.Windows.Forms.Label();
         this.label661 = new System.Windows.Forms.Label();
         this.ProgressBarGPSSignal = new System.Windows.Forms.ProgressBar();
-        this.DratefenGroupBox48 = new System.Windows.Forms.GroupBox();
+        this.SenecaGroupBox48 = new System.Windows.Forms.GroupBox();
         this.label422 = new System.Windows.Forms.Label();
         this.label659 = new System.Windows.Forms.Label();
         this.ProgressBarBattery = new System.Windows.Forms.ProgressBar();

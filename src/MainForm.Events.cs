@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 
 namespace Easy_MyAlarm2
 {

@@ -4,10 +4,6 @@ namespace Easy_MyAlarm2 {
     using System.Drawing;
     using System.Timers;
     using System.Windows.Forms;
-    using global::Modbus;
-    using Seneca.Audio;
-    using OpcOpen;
-    using Config_tool2;
     using System.Net;
     using static System.Net.WebRequestMethods;
 

@@ -66,7 +66,7 @@ namespace Easy_MyAlarm2
         public ReadSlave(System.Collections.ArrayList mods, string[] modsName, System.Collections.ArrayList ris, DataTypes.LetturaModbus input = null)
         {
             inifile = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            inifile = System.IO.Path.Combine(inifile, "Seneca");
+            inifile = System.IO.Path.Combine(inifile, "Brightel");
             inifile = System.IO.Path.Combine(inifile, "Easy_MyAlarm2");
             inifile = System.IO.Path.Combine(inifile, "Easy_MyAlarm2.ini");
             string language = "";

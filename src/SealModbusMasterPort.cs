@@ -5,7 +5,6 @@ using System.Text;
 using System.IO;
 using System.IO.Ports;
 using System.Security.Cryptography;
-using Modbus.Data;
 
 namespace Easy_MyAlarm2
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 
 using System.Resources;
 using System.Xml;

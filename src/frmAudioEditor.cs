@@ -60,7 +60,7 @@ namespace Easy_MyAlarm2
 		{
             inifile = System.Environment.GetFolderPath(
            System.Environment.SpecialFolder.Personal);
-            inifile = System.IO.Path.Combine(inifile, "Valtoris");
+            inifile = System.IO.Path.Combine(inifile, "Brightel");
             inifile = System.IO.Path.Combine(inifile, "Easy_MyAlarm2");
             inifile = System.IO.Path.Combine(inifile, "Easy_MyAlarm2.ini");
 
@@ -91,9 +91,10 @@ namespace Easy_MyAlarm2
            
             tmpWav = System.Environment.GetFolderPath(
             System.Environment.SpecialFolder.Personal);
-            tmpWav = System.IO.Path.Combine(tmpWav, "Valtoris");
+            tmpWav = System.IO.Path.Combine(tmpWav, "Brightel");
             tmpWav = System.IO.Path.Combine(tmpWav, "Easy_MyAlarm2");
             tmpWav = System.IO.Path.Combine(tmpWav, "tmp.wav");
+            Directory.CreateDirectory(Path.GetDirectoryName(tmpWav));
            
            try
            {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 
 namespace Easy_MyAlarm2
 {

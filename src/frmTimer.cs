@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
-using DataTypes;
+using static Easy_MyAlarm2.DataTypes;
 
 namespace Easy_MyAlarm2
 {
@@ -433,7 +433,7 @@ namespace Easy_MyAlarm2
 		public frmTimer(ref clsConfiguration _conf, int _index = 0)
 		{
 			inifile = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-			inifile = Path.Combine(inifile, "Dratefen");
+			inifile = Path.Combine(inifile, "Brightel");
 			inifile = Path.Combine(inifile, "Easy_MyAlarm2");
 			inifile = Path.Combine(inifile, "Easy_MyAlarm2.ini");
 

@@ -1,0 +1,81 @@
+namespace Easy_MyAlarm2
+{
+    partial class frmSelezioneLinguaggio
+    {
+        internal System.Windows.Forms.Label label1;
+        internal System.Windows.Forms.ComboBox comboBoxLingua;
+        internal System.Windows.Forms.Button btnOK;
+        internal System.Windows.Forms.Button btnCancel;
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelezioneLinguaggio));
+            this.label1 = new System.Windows.Forms.Label();
+            this.comboBoxLingua = new System.Windows.Forms.ComboBox();
+            this.btnOK = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // comboBoxLingua
+            // 
+            resources.ApplyResources(this.comboBoxLingua, "comboBoxLingua");
+            this.comboBoxLingua.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxLingua.FormattingEnabled = true;
+            this.comboBoxLingua.Items.AddRange(new object[] {
+            resources.GetString("comboBoxLingua.Items"),
+            resources.GetString("comboBoxLingua.Items1"),
+            resources.GetString("comboBoxLingua.Items2"),
+            resources.GetString("comboBoxLingua.Items3"),
+            resources.GetString("comboBoxLingua.Items4"),
+            resources.GetString("comboBoxLingua.Items5")});
+            this.comboBoxLingua.Name = "comboBoxLingua";
+            // 
+            // btnOK
+            // 
+            resources.ApplyResources(this.btnOK, "btnOK");
+            this.btnOK.BackColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.btnOK.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnOK.UseVisualStyleBackColor = false;
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnOK.Name = "btnOK";
+            // 
+            // btnCancel
+            // 
+            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.BackColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.btnCancel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCancel.UseVisualStyleBackColor = false;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.btnCancel.Name = "btnCancel";
+            // 
+            // frmSelezioneLinguaggio
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AcceptButton = this.btnOK;
+            this.CancelButton = this.btnCancel;
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.comboBoxLingua);
+            this.Controls.Add(this.label1);
+            this.Name = "frmSelezioneLinguaggio";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Easy_MyAlarm2;
+using Xunit;
+
+namespace Easy_MyAlarm2.Tests
+{
+    /// <summary>
+    /// The start form opens MainForm on the chosen template, and the wizard's Next/Prev walk the
+    /// template's page path. The forms need a display: run under xvfb-run -a.
+    /// </summary>
+    [Collection("MainForm")]
+    public class StartTests : IDisposable
+    {
+        // MainForm reads this ini; without APPS_SPLASH it shows the apps splash modally in its
+        // constructor. The user's own file is put back afterwards.
+        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
+                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
+        readonly byte[] savedIni;
+
+        public StartTests()
+        {
+            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            Directory.CreateDirectory(Path.GetDirectoryName(ini));
+            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+        }
+
+        public void Dispose()
+        {
+            // Dispose, not Close: closing MainForm asks for confirmation.
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            if (savedIni != null)
+                File.WriteAllBytes(ini, savedIni);
+            else
+                File.Delete(ini);
+        }
+
+        static MainForm OpenThroughStartForm(int template)
+        {
+            frmSelectDevice start = new frmSelectDevice();
+            start.Show();
+            ((ListBox)start.Controls["listTemplates"]).SelectedIndex = template;
+            ((Button)start.Controls["buttonApri"]).PerformClick();
+            Assert.False(start.Visible);
+            return Application.OpenForms.OfType<MainForm>().Single();
+        }
+
+        static void Click(Control parent, string name)
+        {
+            ((Button)parent.Controls.Find(name, true).Single()).PerformClick();
+        }
+
+        [Fact]
+        public void StartForm_OpensMainFormOnTheChosenTemplate()
+        {
+            // Template 1 (MYALARMSIMPLE): the simple view, and Load ends on the simple
+            // application page 36 instead of page 4.
+            MainForm mf = OpenThroughStartForm(1);
+            Assert.True(mf.Visible);
+            Assert.True(mf.isSimple);
+            Assert.Same(mf.TabsArray[36], mf.Tab.TabPages[0]);
+        }
+
+        [Fact]
+        public void NextAndPrev_FollowTheTemplatePath()
+        {
+            MainForm mf = OpenThroughStartForm(0);
+            Assert.Same(mf.TabsArray[4], mf.Tab.TabPages[0]);
+            Click(mf.TabsArray[4], "ButtonCaldaie_myalarm2");
+            // path_caldaie (MainForm.2.cs), less the pages IsTabToSkip passes over now.
+            int[] path = { 9, 10, 12, 13, 41, 14, 31, 30, 26, 28, 29, 17 };
+            int[] pages = path.Where(p => !mf.IsTabToSkip(p)).ToArray();
+            Assert.Same(mf.TabsArray[pages[0]], mf.Tab.TabPages[0]);
+            for (int i = 1; i < pages.Length; i++)
+            {
+                Click(mf, "buttonNext");
+                Assert.Same(mf.TabsArray[pages[i]], mf.Tab.TabPages[0]);
+            }
+            Assert.False(mf.Controls.Find("buttonNext", true).Single().Enabled);
+            for (int i = pages.Length - 2; i >= 0; i--)
+            {
+                Click(mf, "buttonPrev");
+                Assert.Same(mf.TabsArray[pages[i]], mf.Tab.TabPages[0]);
+            }
+            Assert.False(mf.Controls.Find("buttonPrev", true).Single().Enabled);
+        }
+    }
+}
