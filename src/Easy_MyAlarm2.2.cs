@@ -21,7 +21,13 @@ namespace Easy_MyAlarm2
           public bool HeaderVisible
           {
               get { return _headervisible; }
-              set { _headervisible = value; }
+              set
+              {
+                  _headervisible = value;
+                  // Mono never sends TCM_ADJUSTRECT, so there the header strip is shrunk to a pixel.
+                  if (!value && Type.GetType("Mono.Runtime") != null)
+                  { Appearance = TabAppearance.FlatButtons; ItemSize = new System.Drawing.Size(0, 1); SizeMode = TabSizeMode.Fixed; }
+              }
           }
 
           /// <summary>

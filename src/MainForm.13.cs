@@ -1003,10 +1003,9 @@ namespace Easy_MyAlarm2
             }
         }
         /// <summary>
-        /// The flags built here are kept in a local variable and not returned or written by this
-        /// method.
+        /// The inverse of readModAUDIOFlags: bit 0 DTMF, bit 15 audio, bit 2 the tone setting.
         /// </summary>
-        private void sendModAUDIOFlags()
+        private int sendModAUDIOFlags()
         {
             int flags = 0;
             if(comboBoxDTMFEnable.SelectedIndex == 1)
@@ -1017,6 +1016,9 @@ namespace Easy_MyAlarm2
             {
                 flags = flags | 32768;
             }
+            if (comboBoxTONIcancelletto.SelectedIndex == 1)
+                flags = flags | 4;
+            return flags;
         }
         #endregion GSM
 

@@ -27,6 +27,7 @@ namespace Easy_MyAlarm2
         private clsModbus mRtu;
         private modRegList registri;
         private ComboBox comboCanale;
+        private bool caricamento;
 
         private DataTypes.clsRadioAlarm allarme;
         private bool nuovo;
@@ -76,12 +77,14 @@ namespace Easy_MyAlarm2
         /// </summary>
         private void mostraSonde(string[] stato)
         {
+            caricamento = true;
             dataGridViewSonde.Rows.Clear();
             for (int i = 0; i < conf.probeList.Count; i++)
             {
                 DataTypes.clsRadioProbe p = conf.probeList[i];
                 dataGridViewSonde.Rows.Add(p.id + 1, p.tempEnable, p.din1Enable, p.din2Enable, stato == null ? "" : stato[i]);
             }
+            caricamento = false;
             btnAggiungiSonda.Enabled = conf.probeList.Count < MAX_SONDE;
         }
 
@@ -93,16 +96,17 @@ namespace Easy_MyAlarm2
 
         private void dataGridViewSonde_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.RowIndex >= conf.probeList.Count)
+            // Rows.Add raises this too, while the rows are filled from the list.
+            if (caricamento || e.RowIndex < 0)
                 return;
             DataTypes.clsRadioProbe p = conf.probeList[e.RowIndex];
-            bool val = Convert.ToBoolean(dataGridViewSonde.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+            object val = dataGridViewSonde.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             if (e.ColumnIndex == colTemp.Index)
-                p.tempEnable = val;
+                p.tempEnable = Convert.ToBoolean(val);
             else if (e.ColumnIndex == colDin1.Index)
-                p.din1Enable = val;
+                p.din1Enable = Convert.ToBoolean(val);
             else if (e.ColumnIndex == colDin2.Index)
-                p.din2Enable = val;
+                p.din2Enable = Convert.ToBoolean(val);
         }
 
         private void btnAggiungiSonda_Click(object sender, EventArgs e)
@@ -173,7 +177,7 @@ namespace Easy_MyAlarm2
                 int[] data = leggiRegistri(registri.getRegFromLabel("radio_cfg"), 4);
                 int canale = data[2] >> 8;
                 if (canale > 0 && canale <= comboBoxCanale.Items.Count)
-                    comboBoxCanale.SelectedIndex = canale - 1;
+                    comboBoxCanale.SelectedIndex = comboCanale.SelectedIndex = canale - 1;
                 List<DataTypes.clsRadioProbe> lista = new List<DataTypes.clsRadioProbe>();
                 int reg = registri.getRegFromLabel("probe_ctrl");
                 while (lista.Count < MAX_SONDE)

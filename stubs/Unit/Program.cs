@@ -79,7 +79,7 @@ class Unit
         if (buf.Count < 16) return null;
         int plen = Crypt(buf.GetRange(0, 16).ToArray(), key, false)[0] - 1;
         int total = (plen + 15) / 16 * 16;
-        if (plen < 8) { buf.Clear(); return null; }
+        if (plen < 8 || plen % 16 == 0) { buf.Clear(); return null; }
         if (buf.Count < total) return null;
         byte[] dec = Crypt(buf.GetRange(0, total).ToArray(), key, false);
         buf.Clear();
@@ -145,7 +145,8 @@ class Unit
             if (addr == CMD) Command();
             return new byte[] { 1, 6, req[2], req[3], req[4], req[5] };
         }
-        if (addr + qty > 65536 || req[6] != 2 * qty) return new byte[] { 1, 0x90, 2 };
+        if (fc != 16) return new byte[] { 1, (byte)(fc | 0x80), 1 };
+        if (addr + qty > 65536 || req[6] != 2 * qty || req.Length != 9 + 2 * qty) return new byte[] { 1, 0x90, 2 };
         for (int i = 0; i < qty; i++) regs[addr + i] = (ushort)(req[7 + 2 * i] << 8 | req[8 + 2 * i]);
         if (addr == CMD) Command();
         return new byte[] { 1, 16, req[2], req[3], req[4], req[5] };

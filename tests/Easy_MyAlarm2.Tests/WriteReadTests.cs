@@ -1,0 +1,164 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static Easy_MyAlarm2.DataTypes;
+
+namespace Easy_MyAlarm2.Tests
+{
+    /// <summary>
+    /// Writing the configuration (FormProgressbar INVIOCFG) and reading it into a fresh MainForm
+    /// (LOAD_CFG), against the unit stand-in on a socat pty pair (stubs/start-unit.sh). Needs a
+    /// display (xvfb-run) and LD_PRELOAD=&lt;repo&gt;/stubs/ptyshim.so.
+    /// </summary>
+    [Collection("MainForm")]
+    public class WriteReadTests : IDisposable
+    {
+        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
+                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
+        readonly byte[] savedIni;
+        readonly string run = "/tmp/easywr" + Process.GetCurrentProcess().Id + "0";
+        readonly int[] pids;
+
+        public WriteReadTests()
+        {
+            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            Directory.CreateDirectory(Path.GetDirectoryName(ini));
+            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh")))
+                dir = Path.GetDirectoryName(dir);
+            var psi = new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "start-unit.sh") + " 122 " + run) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process p = Process.Start(psi))
+            {
+                Assert.Equal(run, p.StandardOutput.ReadToEnd().Trim());
+                p.WaitForExit();
+            }
+            pids = File.ReadAllText(run + ".pids").Split(' ').Select(int.Parse).ToArray();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            foreach (int pid in pids)
+                try { Process.GetProcessById(pid).Kill(); } catch (ArgumentException) { }
+            File.Delete(run + ".pids");
+            File.Delete(run + ".log");
+            if (savedIni != null)
+                File.WriteAllBytes(ini, savedIni);
+            else
+                File.Delete(ini);
+        }
+
+        /// <summary>The expert template with the advanced application (every area), on the unit's port.</summary>
+        MainForm Open()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            var start = new frmSelectDevice();
+            start.Show();
+            ((Button)start.Controls["buttonApri"]).PerformClick();
+            MainForm mf = Application.OpenForms.OfType<MainForm>().Single();
+            ((Button)mf.TabsArray[4].Controls.Find("ButtonAvanzata_myalarm2", true).Single()).PerformClick();
+            mf.com = run;
+            return mf;
+        }
+
+        /// <summary>Runs the job in its progress box and returns the box's result and the text of the message it ends with.</summary>
+        static Tuple<DialogResult, string> Job(MainForm mf, int operazione)
+        {
+            string seen = null;
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!d.Visible || d is MainForm || d is FormProgressbar || d is frmSelectDevice)
+                        continue;
+                    seen = string.Join("\n", d.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(d)));
+                    d.Close();
+                }
+            };
+            t.Start();
+            DialogResult r = new FormProgressbar(mf, operazione).ShowDialog();
+            t.Stop();
+            return Tuple.Create(r, seen);
+        }
+
+        [Fact]
+        public void WrittenConfigurationReadsBackUnchangedInAFreshProgram()
+        {
+            MainForm mf = Open();
+            mf.conf.phoneNum.Add(new Contact("+393331112222", 0x80000003));
+            mf.conf.phoneNum.Add(new Contact("3471234567", 0x4));
+            mf.conf.mailAdd.Add(new Contact("guard@example.com", 0x2));
+            mf.comboTipoSIM.SelectedIndex = 1;
+            mf.comboPinAbilSIM.SelectedIndex = 1;
+            mf.comboBoxEnableGSM.SelectedIndex = 1;
+            mf.comboBoxEnableSimEstesa.SelectedIndex = 1;
+            mf.textPinCodeSIM.Text = "4321";
+            mf.txtApnGprsSIM.Text = "web.example";
+            mf.NumericUpDownInAn1FondoScalaTecnico1Decimali.Value = 1;
+            mf.NumericUpDownInAn1SogliaAlHigh.Value = 12.5m;
+            mf.ComboBoxInAn1EnableAlHigh.SelectedIndex = 1;
+            mf.CheckBoxInAn1InvioSmsAlHigh.Checked = true;
+            mf.conf.AnIn1High = 0x6;
+            mf.TextBoxInAn1TestoAlHigh.Text = "Level high";
+            var timer = (clsTimerPeriodo)mf.conf.timers[1];
+            timer.flags = 0x8001;
+            timer.slots = 96;
+            timer.offset = 30600;
+            timer.slotTime = 900;
+            timer.action1 = 0x02000020;
+            mf.ComboBoxFast0.SelectedIndex = mf.ComboBoxFast0.Items.Count - 1;
+            mf.textBoxFast0.Text = "Gate";
+            mf.comboBoxControlloDigIn1.SelectedIndex = 1;
+            mf.textBoxDigIn1TestoAllarme.Text = "Door open";
+            mf.conf.DigIn1 = 0x5;
+            int fast = mf.ComboBoxFast0.SelectedIndex;
+
+            var sent = Job(mf, FormProgressbar.INVIOCFG);
+            Assert.Equal(DialogResult.OK, sent.Item1);
+            Assert.Contains(Properties.Resources.SendOk, sent.Item2);
+            Assert.Contains("reset", File.ReadAllText(run + ".log"));
+
+            MainForm rd = Open();
+            var read = Job(rd, FormProgressbar.LOAD_CFG);
+            Assert.Equal(DialogResult.OK, read.Item1);
+            Assert.Equal(new[] { "+393331112222/2147483651", "3471234567/4" }, rd.conf.phoneNum.Select(c => c.contatto + "/" + c.group));
+            Assert.Equal(new[] { "guard@example.com/2" }, rd.conf.mailAdd.Select(c => c.contatto + "/" + c.group));
+            Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { rd.comboTipoSIM, rd.comboPinAbilSIM, rd.comboBoxEnableGSM, rd.comboBoxEnableSimEstesa }.Select(c => c.SelectedIndex));
+            Assert.Equal("4321", rd.textPinCodeSIM.Text);
+            Assert.Equal("web.example", rd.txtApnGprsSIM.Text);
+            Assert.Equal(12.5m, rd.NumericUpDownInAn1SogliaAlHigh.Value);
+            Assert.Equal(1, rd.ComboBoxInAn1EnableAlHigh.SelectedIndex);
+            Assert.True(rd.CheckBoxInAn1InvioSmsAlHigh.Checked);
+            Assert.Equal(0x6u, rd.conf.AnIn1High);
+            Assert.Equal("Level high", rd.TextBoxInAn1TestoAlHigh.Text);
+            var back = (clsTimerPeriodo)rd.conf.timers[1];
+            Assert.Equal(new[] { 0x8001, 96, 30600, 900, 0x02000020 }, new[] { back.flags, back.slots, (int)back.offset, (int)back.slotTime, (int)back.action1 });
+            Assert.Equal(fast, rd.ComboBoxFast0.SelectedIndex);
+            Assert.Equal("Gate", rd.textBoxFast0.Text);
+            Assert.Equal("Door open", rd.textBoxDigIn1TestoAllarme.Text);
+            Assert.Equal(0x5u, rd.conf.DigIn1);
+        }
+
+        [Fact]
+        public void WithNoUnitOnThePortTheWriteReportsSendErrAndTheProgramGoesOn()
+        {
+            Process.GetProcessById(pids[1]).Kill();     // the pty stays, nobody answers
+            MainForm mf = Open();
+            var sent = Job(mf, FormProgressbar.INVIOCFG);
+            Assert.Equal(DialogResult.Abort, sent.Item1);
+            Assert.Contains(Properties.Resources.SendErr, sent.Item2);
+            Assert.False(mf.mCom.Serial_isOpen());
+            Assert.True(mf.Visible && mf.btnNavSalvaM.Enabled);
+        }
+    }
+}
