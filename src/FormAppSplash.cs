@@ -68,7 +68,7 @@ namespace Easy_MyAlarm2
 
         private void OpenDratefenSMSAndroid()
         {
-            System.Diagnostics.Process.Start("https://play.google.com/store/apps/details?id=com.example.smsapp");
+            apri("https://play.google.com/store/apps/details?id=com.example.smsapp");
         }
 
         private void OpenDratefenSMSiOS()
@@ -76,17 +76,17 @@ namespace Easy_MyAlarm2
             // Only "en" gets the English store page; every other language opens the Italian one.
             if (cult == "en")
             {
-                System.Diagnostics.Process.Start("https://itunes.apple.com/en/app/sms-app/id000000000?mt=8");
+                apri("https://itunes.apple.com/en/app/sms-app/id000000000?mt=8");
             }
             else
             {
-                System.Diagnostics.Process.Start("https://itunes.apple.com/it/app/sms-app/id000000000?mt=8");
+                apri("https://itunes.apple.com/it/app/sms-app/id000000000?mt=8");
             }
         }
 
         private void OpenDratefenTEMPAndroid()
         {
-            System.Diagnostics.Process.Start("https://www.vendor.example/media/temp-app.apk");
+            apri("https://www.vendor.example/media/temp-app.apk");
         }
 
         private void DratefenTEMPLinkAndroid_Click(object sender, EventArgs e)
@@ -101,12 +101,12 @@ namespace Easy_MyAlarm2
 
         private void label4_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(OpenMy3c());
+            apri(OpenMy3c());
         }
 
         private void label5_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(OpenMy3c());
+            apri(OpenMy3c());
         }
 
         private string OpenMy3c()
@@ -124,9 +124,16 @@ namespace Easy_MyAlarm2
             }
         }
 
+        // Without a browser to open it, a link shows its address instead of ending the program.
+        private void apri(string url)
+        {
+            try { Process.Start(url); }
+            catch (Exception ex) { EasyUtil.visualizzaMsgErrore(url, this, ex); }
+        }
+
         private void label7_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(OpenMy3c());
+            apri(OpenMy3c());
         }
     }
 }

@@ -381,6 +381,7 @@ namespace Easy_MyAlarm2
         /// </summary>
         private void nuovaTab()
         {
+            Tab.Focus(); // the focus leaves the page first: Mono's TabControl throws when it goes with the removed page
             Tab.TabPages.RemoveAt(0);
             Tab.TabPages.Add(TabsArray[_selectedTabIndex]);
             Tab.TabPages[0].Text = "";

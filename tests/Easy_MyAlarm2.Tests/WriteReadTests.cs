@@ -22,12 +22,17 @@ namespace Easy_MyAlarm2.Tests
         readonly byte[] savedIni;
         readonly string run = "/tmp/easywr" + Process.GetCurrentProcess().Id + "0";
         readonly int[] pids;
+        // MainForm reads default\ beside Application.ExecutablePath: under dotnet test, the test host's folder.
+        static readonly string dati = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "default");
 
         public WriteReadTests()
         {
             savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
             Directory.CreateDirectory(Path.GetDirectoryName(ini));
             File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            Directory.CreateDirectory(dati);
+            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default")))
+                File.Copy(f, Path.Combine(dati, Path.GetFileName(f)), true);
             Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh")))
@@ -46,7 +51,7 @@ namespace Easy_MyAlarm2.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             foreach (int pid in pids)
-                try { Process.GetProcessById(pid).Kill(); } catch (ArgumentException) { }
+                try { Process.GetProcessById(pid).Kill(); } catch (Exception) { }
             File.Delete(run + ".pids");
             File.Delete(run + ".log");
             if (savedIni != null)
@@ -124,13 +129,23 @@ namespace Easy_MyAlarm2.Tests
             int fast = mf.ComboBoxFast0.SelectedIndex;
 
             var sent = Job(mf, FormProgressbar.INVIOCFG);
-            Assert.Equal(DialogResult.OK, sent.Item1);
+            Assert.True(sent.Item1 == DialogResult.OK, sent.Item2);
             Assert.Contains(Properties.Resources.SendOk, sent.Item2);
             Assert.Contains("reset", File.ReadAllText(run + ".log"));
 
+            // The stand-in runs no clock: it is given the date of the write's set-RTC command (9000: 6, Y, M, D|h, m|s).
+            var com = new Controlli.clsSeriale();
+            var rtu = new Controlli.clsModbus();
+            com.Serial_Open(run, 115200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One, 500, System.IO.Ports.Handshake.None);
+            rtu.Modbus_setSerial(ref com);
+            int[] rtc = rtu.Read_Holding_Registers(MY2Model.REQ_EXE_ADDR + 1, 4);
+            Assert.Equal(new[] { 2000 + (int)mf.NumUpDownYear.Value, (int)mf.NumUpDownMonth.Value }, rtc.Take(2));
+            Assert.NotEmpty(rtu.Write_Multiple_Register(new modRegList(Path.Combine(dati, "controlli_myalarm2.csv"), Path.Combine(dati, "reg_modbus_myalarm2.csv")).getRegFromLabel("data_ora"), 4, ref rtc));
+            com.Serial_Close();
+
             MainForm rd = Open();
             var read = Job(rd, FormProgressbar.LOAD_CFG);
-            Assert.Equal(DialogResult.OK, read.Item1);
+            Assert.True(read.Item1 == DialogResult.OK, read.Item2);
             Assert.Equal(new[] { "+393331112222/2147483651", "3471234567/4" }, rd.conf.phoneNum.Select(c => c.contatto + "/" + c.group));
             Assert.Equal(new[] { "guard@example.com/2" }, rd.conf.mailAdd.Select(c => c.contatto + "/" + c.group));
             Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { rd.comboTipoSIM, rd.comboPinAbilSIM, rd.comboBoxEnableGSM, rd.comboBoxEnableSimEstesa }.Select(c => c.SelectedIndex));
