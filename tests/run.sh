@@ -6,4 +6,4 @@ cd "$(dirname "$0")/.."
 gcc -shared -fPIC -o stubs/ptyshim.so stubs/ptyshim.c -ldl
 dotnet build stubs/Unit/Unit.csproj -o stubs/Unit/bin -nodeReuse:false
 export LD_PRELOAD=$PWD/stubs/ptyshim.so MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1400x900x24" dotnet test tests/Easy_MyAlarm2.Tests -- xUnit.ParallelizeTestCollections=false
+timeout 2400 xvfb-run -a -s "-screen 0 1400x900x24" dotnet test tests/Easy_MyAlarm2.Tests -- xUnit.ParallelizeTestCollections=false
