@@ -676,7 +676,7 @@ namespace Easy_MyAlarm2
                 this.navTree.SelectButton(this._selectedTabIndex);
                 nuovaTab();
                 this.buttonPrev.Enabled = false;
-                this.buttonNext.Enabled = true;
+                this.buttonNext.Enabled = my_path.getNext(_selectedTabIndex) != TAB_NULL; // an empty path (vending) has no next page
             }
             else
             {

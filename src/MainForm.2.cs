@@ -696,7 +696,7 @@ namespace Easy_MyAlarm2
     int[] path_gps = {-1,                                          //PRE EVENTI 0
                                  9,10,9,10,12,10,12,13,             //OPEN                   
                                 12,13,41,13, 41,42,41,42, 43,   42,43,30,                     //LOGIC INTERVENTION
-                                43,30,28, 28,15,16, 15,16,30, 30,28,29, 28,29,26, 29,26,17, 26,17,18, 17,18,-1, 6,19,-1};
+                                43,30,28, 28,15,16, 15,16,30, 30,28,29, 28,29,26, 29,26,17, 26,17,-1, 17,18,-1, 6,19,-1}; // 17 ends the path: IsTabToSkip always passes over 18
 
     /// <summary>
     /// An empty path gives the wizard no pages for this scenario.

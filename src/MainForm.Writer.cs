@@ -63,7 +63,9 @@ namespace Easy_MyAlarm2
                 scrivi("coordinate", coord);
                 avanza(bar, 10);
 
-                scrivi("smtpFlags", sendModSMTPFlags());
+                // sendModSMTPFlags sets bits 15, 1 and 0 for any server; the reader takes bit 15 as mail support on.
+                int smtp = sendModSMTPFlags();
+                scrivi("smtpFlags", ComboBoxEnableSupportoEmail.SelectedIndex == 1 ? smtp : smtp & ~32771);
                 scrivi("numericUpDownSMTPporta", (int)numericUpDownSMTPporta.Value);
                 avanza(bar, 20);
                 scrivi("comboBoxFtpAbilita", sendModFTPFlags());

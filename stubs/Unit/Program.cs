@@ -3,7 +3,9 @@
 //  - 65536 holding registers, kept for the run; registers 0..6 identify the model MACHINE_ID
 //    (default 122) with the revision/build the program takes as current.
 //  - Command register 9000: 1 reset (takes the identification of a received firmware image),
-//    4 reset config, 64/65/66 SIM phonebook (status at 9000: 0x8000 done, 0xC000 phonebook full;
+//    4 reset config, 6 set the clock (data_ora, register 100: year, month, day|hour<<8, minute|second<<8;
+//    set from the PC's clock at start), 32 toggle output 1/2 (mask 64/16384 -> bits 14/15 of register 106),
+//    64/65/66 SIM phonebook (status at 9000: 0x8000 done, 0xC000 phonebook full;
 //    slots and count at SIM_REG/SIM_REG+1 when SIM_REG is given), 0xF0 new AES key,
 //    0xFB00/0xFB01/0xFB02 firmware start/block/end; other commands are only logged.
 //  - Machine id 186 answers only AES-256-CBC frames under its key (factory key all zeros, fixed IV
@@ -16,7 +18,7 @@ using System.Text;
 
 class Unit
 {
-    const int CMD = 9000, SIM_DIM = 250;
+    const int CMD = 9000, SIM_DIM = 250, CLOCK = 100, DIGOUT = 106;
     static readonly Dictionary<int, int[]> Models = new Dictionary<int, int[]>
     {   // machine id -> revision, build (current values for the program)
         { 77, new[] { 308, 0 } }, { 110, new[] { 406, 0 } }, { 120, new[] { 505, 0 } }, { 122, new[] { 102, 8 } },
@@ -39,6 +41,7 @@ class Unit
         aes = machineId == 186;
         Identify(machineId << 8, 2660, Models[machineId][0], Models[machineId][1], 1);
         SimCount();
+        Clock(DateTime.Now);
 
         SerialPort port = new SerialPort(args[0], 115200, Parity.None, 8, StopBits.One) { ReadTimeout = 40 };
         port.Open();
@@ -168,6 +171,15 @@ class Unit
                 regs = new ushort[65536];
                 id.CopyTo(regs, 0);
                 SimCount();
+                Clock(DateTime.Now);
+                break;
+            case 6:
+                Array.Copy(regs, CMD + 1, regs, CLOCK, 4);
+                Console.WriteLine("clock set");
+                break;
+            case 32:
+                regs[DIGOUT] ^= (ushort)(regs[CMD + 1] == 64 ? 0x4000 : regs[CMD + 1] == 16384 ? 0x8000 : 0);
+                Console.WriteLine("outputs {0:X4}", regs[DIGOUT]);
                 break;
             case 64:
                 phonebook.Clear();
@@ -214,6 +226,12 @@ class Unit
                 Console.WriteLine("command {0} [{1}, {2}, {3}, {4}]", cmd, regs[CMD + 1], regs[CMD + 2], regs[CMD + 3], regs[CMD + 4]);
                 break;
         }
+    }
+
+    static void Clock(DateTime t)
+    {
+        regs[CLOCK] = (ushort)t.Year; regs[CLOCK + 1] = (ushort)t.Month;
+        regs[CLOCK + 2] = (ushort)(t.Day | t.Hour << 8); regs[CLOCK + 3] = (ushort)(t.Minute | t.Second << 8);
     }
 
     static void SimDone(int status)

@@ -64,7 +64,20 @@ namespace Easy_MyAlarm2.Tests
         {
             string a = "/tmp/files/scratch/a.xml", b = "/tmp/files/scratch/b.xml";
             MainForm mf = Open(5);
+            int n = 0;
+            foreach (FieldInfo fi in typeof(MainForm).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                object c = fi.GetValue(mf);
+                n++;
+                try {
+                if (c is ComboBox cb && cb.Items.Count > 1) cb.SelectedIndex = (n % (cb.Items.Count - 1)) + 1;
+                else if (c is NumericUpDown nu) nu.Value = Math.Min(nu.Maximum, nu.Minimum + 1 + (n % 7));
+                else if (c is CheckBox ch) ch.Checked = !ch.Checked;
+                else if (c is TextBox tb && !tb.ReadOnly) tb.Text = "t" + n;
+                } catch (Exception e) { File.AppendAllText("/tmp/files/scratch/log", fi.Name + " " + e.GetType().Name + "\n"); }
+            }
             Assert.True((bool)Call(mf, "writeConfigurazioneXml", a));
+            File.AppendAllText("/tmp/files/scratch/log", "n=" + n + " " + mf.comboTipoSIM.SelectedIndex + "\n");
             MainForm rd = Open(5);
             Assert.True((bool)Call(rd, "readConfigurazioneXml", a));
             Assert.True((bool)Call(rd, "writeConfigurazioneXml", b));

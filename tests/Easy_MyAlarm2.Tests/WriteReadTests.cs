@@ -52,8 +52,9 @@ namespace Easy_MyAlarm2.Tests
                 f.Dispose();
             foreach (int pid in pids)
                 try { Process.GetProcessById(pid).Kill(); } catch (Exception) { }
-            File.Delete(run + ".pids");
-            File.Delete(run + ".log");
+            // The pty links, which socat leaves when killed, and the unit's files.
+            foreach (string f in new[] { run, run.Remove(run.Length - 1) + "1", run + ".pids", run + ".log" })
+                File.Delete(f);
             if (savedIni != null)
                 File.WriteAllBytes(ini, savedIni);
             else
@@ -131,21 +132,12 @@ namespace Easy_MyAlarm2.Tests
             var sent = Job(mf, FormProgressbar.INVIOCFG);
             Assert.True(sent.Item1 == DialogResult.OK, sent.Item2);
             Assert.Contains(Properties.Resources.SendOk, sent.Item2);
-            Assert.Contains("reset", File.ReadAllText(run + ".log"));
-
-            // The stand-in runs no clock: it is given the date of the write's set-RTC command (9000: 6, Y, M, D|h, m|s).
-            var com = new Controlli.clsSeriale();
-            var rtu = new Controlli.clsModbus();
-            com.Serial_Open(run, 115200, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One, 500, System.IO.Ports.Handshake.None);
-            rtu.Modbus_setSerial(ref com);
-            int[] rtc = rtu.Read_Holding_Registers(MY2Model.REQ_EXE_ADDR + 1, 4);
-            Assert.Equal(new[] { 2000 + (int)mf.NumUpDownYear.Value, (int)mf.NumUpDownMonth.Value }, rtc.Take(2));
-            Assert.NotEmpty(rtu.Write_Multiple_Register(new modRegList(Path.Combine(dati, "controlli_myalarm2.csv"), Path.Combine(dati, "reg_modbus_myalarm2.csv")).getRegFromLabel("data_ora"), 4, ref rtc));
-            com.Serial_Close();
-
+            Assert.Matches(@"command 5 [\s\S]*reset", File.ReadAllText(run + ".log"));
+            decimal[] data = { mf.NumUpDownYear.Value, mf.NumUpDownMonth.Value, mf.NumUpDownDay.Value, mf.NumUpDownHour.Value, mf.NumUpDownMinute.Value };
             MainForm rd = Open();
             var read = Job(rd, FormProgressbar.LOAD_CFG);
             Assert.True(read.Item1 == DialogResult.OK, read.Item2);
+            Assert.Equal(data, new[] { rd.NumUpDownYear, rd.NumUpDownMonth, rd.NumUpDownDay, rd.NumUpDownHour, rd.NumUpDownMinute }.Select(n => n.Value));
             Assert.Equal(new[] { "+393331112222/2147483651", "3471234567/4" }, rd.conf.phoneNum.Select(c => c.contatto + "/" + c.group));
             Assert.Equal(new[] { "guard@example.com/2" }, rd.conf.mailAdd.Select(c => c.contatto + "/" + c.group));
             Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { rd.comboTipoSIM, rd.comboPinAbilSIM, rd.comboBoxEnableGSM, rd.comboBoxEnableSimEstesa }.Select(c => c.SelectedIndex));
