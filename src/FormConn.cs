@@ -30,6 +30,8 @@ namespace Easy_MyAlarm2
         System.Windows.Forms.Label labelName;
         private string _connectedPortName = null;
         private MainForm _mainForm = null;
+        // Set once the password has been asked in this search; later ports try the saved one only.
+        private bool _pswAsked = false;
         private System.Windows.Forms.Button btnUpdate;
         private OpenFileDialog openFileDialog;
         private System.ComponentModel.BackgroundWorker updateFirmwareBackgroundWorker;
@@ -68,8 +70,8 @@ namespace Easy_MyAlarm2
                     int i;
                     for (i = 0; i < comboPorts.Items.Count; i++)
                     {
-                        // Ports are stored in upper case, so a saved name in any other case will
-                        // not match and gets dropped.
+                        // Ports are stored as the system names them, so a saved name matches only
+                        // in the same spelling.
                         if (comboPorts.Items[i].Equals(_connectedPortName))
                             break;
                     }
@@ -106,9 +108,8 @@ namespace Easy_MyAlarm2
 
             foreach (string s in MY2RTU.Ports)
             {
-                // Upper-cased so comparisons with saved and found names are case-independent only
-                // if those are upper case too.
-                comboPorts.Items.Add(s.ToUpper());
+                // Kept as named: device paths such as /dev/ttyUSB0 are case-sensitive.
+                comboPorts.Items.Add(s);
             }
 
             // An empty port list leaves nothing selected, and SelectedItem is then null.
@@ -118,13 +119,14 @@ namespace Easy_MyAlarm2
 
         private void btnOK_Click(object sender, System.EventArgs e)
         {
-            // The main form goes offline exactly when no port is connected.
+            // The main form goes offline exactly when no port is connected; its status shows the
+            // firmware label set just before.
+            _mainForm.firmwareVers = string.Format("{0}, {1} B{2}", MY2RTU.RevisionLabel, MY2RTU.FirmwareCodeLabel, MY2RTU.FW_BUILD);
             _mainForm.setOffline(_connectedPortName == null);
 
             if (_connectedPortName != null)
             {
                 _mainForm.com = _connectedPortName;
-                _mainForm.firmwareVers = string.Format("{0}, {1} B{2}", MY2RTU.RevisionLabel, MY2RTU.FirmwareCodeLabel, MY2RTU.FW_BUILD);
                 _mainForm.navTree.SetStateLabel(String.Format("{0} {1}", Easy_MyAlarm2.Properties.Resources.StConnessoMyAl, MY2RTU.Label), MY2RTU.RevisionLabel.ToString());
                 _mainForm.navTree.UpdateComboTargetFromConnectedDevice();
 
@@ -148,6 +150,7 @@ namespace Easy_MyAlarm2
                 // Cleared first so a failed or interrupted scan leaves no port from an earlier
                 // attempt.
                 _connectedPortName = null;
+                _pswAsked = false;
                 updateFormState(ConnectionStatus.WORKING);
                 if (checkAuto.Checked)
                 {
@@ -195,8 +198,9 @@ namespace Easy_MyAlarm2
             try
             {
                 // The connection attempts go in a fixed order: the current key, then the factory
-                // key, then the saved password, then a prompt. Each step runs only if the one
-                // before it left the unit unconnected.
+                // key, then the saved password, then a prompt (once per search, since a port
+                // without a unit is as silent as a unit with another key). Each step runs only
+                // if the one before it left the unit unconnected.
                 MY2RTU.setNoMachineId();
                 MY2RTU.ReadConnectedDeviceInfo(com);
 
@@ -242,8 +246,9 @@ namespace Easy_MyAlarm2
                             MY2RTU.ReadConnectedDeviceInfo(com);
 
 
-                            if (!MY2RTU.Connected)
+                            if (!MY2RTU.Connected && !_pswAsked)
                             {
+                                _pswAsked = true;
                                 AesKeyForm pif = new AesKeyForm(Path.GetDirectoryName(_mainForm.inifile), com, factoryConnectionForced, false);
                                 pif.StartPosition = FormStartPosition.CenterParent;
                                 if (pif.ShowDialog() == DialogResult.OK)
@@ -258,8 +263,9 @@ namespace Easy_MyAlarm2
                                 MY2RTU.ReadConnectedDeviceInfo(com);
                             }
 
-                        } else
+                        } else if (!_pswAsked)
                         {
+                            _pswAsked = true;
                             AesKeyForm pif = new AesKeyForm(Path.GetDirectoryName(_mainForm.inifile), com, factoryConnectionForced, false);
                             pif.StartPosition = FormStartPosition.CenterParent;
                             if (pif.ShowDialog() == DialogResult.OK)

@@ -126,13 +126,14 @@ namespace Easy_MyAlarm2
         }
 
         /// <summary>
-        /// Only digits, and "+" as the first character, can be typed.
+        /// Only digits, and "+" as the first character, can be typed (also over a selection that
+        /// holds the old "+").
         /// </summary>
         private void TextBoxNumero_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar))
                 return;
-            if (e.KeyChar == '+' && TextBoxNumero.SelectionStart == 0 && !TextBoxNumero.Text.Contains("+"))
+            if (e.KeyChar == '+' && TextBoxNumero.SelectionStart == 0 && !TextBoxNumero.Text.Remove(0, TextBoxNumero.SelectionLength).Contains("+"))
                 return;
             e.Handled = true;
         }

@@ -182,7 +182,6 @@ namespace Easy_MyAlarm2
 
                         case MY2Model.DEVICE_MACHINE_ID_2:
                             _forceFirmwareUpdate = (_device_fw_revision != MY2Model.DEVICE_FW_REVISION_2);
-                            _selectedComboTargetIndex = 2;
                             _label = "MYAlarm2-3";
                             return true;
 

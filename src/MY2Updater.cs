@@ -60,8 +60,8 @@ namespace Easy_MyAlarm2
         /// <summary>
         /// The file is checked before anything is written. A firmware code that differs from the
         /// device's, or for models 3 and 4 a firmware model other than EASY, throws straight to the
-        /// caller. Errors after sending begins are caught and reported through worker as "ERROR:
-        /// ...", not rethrown.
+        /// caller. Errors after sending begins are reported through worker as "ERROR: ..." and
+        /// rethrown, so the caller does not take a broken transfer for a success.
         /// </summary>
         public static void SendFirmwareBinary(string com, string filename, System.ComponentModel.BackgroundWorker worker, System.Windows.Forms.Form form)
         {
@@ -194,6 +194,7 @@ namespace Easy_MyAlarm2
             } catch(Exception ex)
             {
                 worker.ReportProgress(0, "ERROR: " + ex.Message);
+                throw;
             }
         }
 

@@ -117,7 +117,7 @@ namespace Easy_MyAlarm2
                 {
                     // Only the high byte is compared, so any hardware revision passes this check.
                     // The revision is checked later by hw_compatibile.
-                    if ((holding_values_r[0] & 0xFF00) == MY2RTU.MACHINE_ID)
+                    if (((holding_values_r[0] >> 8) & 0xFF) == MY2RTU.MACHINE_ID)
                     {
                         hw_rev = (holding_values_r[0] & 0x00ff);
                         fw_code = holding_values_r[1];

@@ -485,13 +485,14 @@ namespace Easy_MyAlarm2
 
         /// <summary>
         /// Checkbox edits stay pending until committed. Without CommitEdit, the value read in
-        /// changeEnableLogs would still be the old one.
+        /// changeEnableLogs would still be the old one. Mono does not mark a toggled checkbox
+        /// dirty, so a shown value that differs from the stored one counts as pending too.
         /// </summary>
         private void editVariabiliCella()
         {
             if (dataGridViewLogVariabili.CurrentCell.ColumnIndex == 1)
             {
-                if (dataGridViewLogVariabili.IsCurrentCellDirty)
+                if (dataGridViewLogVariabili.IsCurrentCellDirty || !Equals(dataGridViewLogVariabili.CurrentCell.Value, dataGridViewLogVariabili.CurrentCell.EditedFormattedValue))
                 {
                     dataGridViewLogVariabili.CommitEdit(DataGridViewDataErrorContexts.Commit);
                     changeEnableLogs();

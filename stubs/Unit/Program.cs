@@ -2,7 +2,9 @@
 // a serial link, e.g. one end of a socat pty pair.  Usage: mono Unit.exe PORT [MACHINE_ID] [SIM_REG]
 //  - 65536 holding registers, kept for the run; registers 0..6 identify the model MACHINE_ID
 //    (default 122) with the revision/build the program takes as current.
-//  - Command register 9000: 1 reset (takes the identification of a received firmware image),
+//  - The unit's IMEI at register 138 (8 registers, two characters each, high byte first).
+//  - Command register 9000: 1 reset (takes the identification of a received firmware image and
+//    links the declared radio probes, see Radio),
 //    4 reset config, 6 set the clock (data_ora, register 100: year, month, day|hour<<8, minute|second<<8;
 //    set from the PC's clock at start), 32 toggle output 1/2 (mask 64/16384 -> bits 14/15 of register 106),
 //    64/65/66 SIM phonebook (status at 9000: 0x8000 done, 0xC000 phonebook full;
@@ -18,7 +20,8 @@ using System.Text;
 
 class Unit
 {
-    const int CMD = 9000, SIM_DIM = 250, CLOCK = 100, DIGOUT = 106;
+    const int CMD = 9000, SIM_DIM = 250, CLOCK = 100, DIGOUT = 106, IMEI = 138;
+    const int RADIO_CFG = 3200, PROBES = 3205, RADIO_FRQ = 164, RADIO_CTX = 165;
     static readonly Dictionary<int, int[]> Models = new Dictionary<int, int[]>
     {   // machine id -> revision, build (current values for the program)
         { 77, new[] { 308, 0 } }, { 110, new[] { 406, 0 } }, { 120, new[] { 505, 0 } }, { 122, new[] { 102, 8 } },
@@ -41,7 +44,7 @@ class Unit
         aes = machineId == 186;
         Identify(machineId << 8, 2660, Models[machineId][0], Models[machineId][1], 1);
         SimCount();
-        Clock(DateTime.Now);
+        Status();
 
         SerialPort port = new SerialPort(args[0], 115200, Parity.None, 8, StopBits.One) { ReadTimeout = 40 };
         port.Open();
@@ -163,6 +166,7 @@ class Unit
             case 1:
                 Console.WriteLine("reset");
                 if (imageDone) LoadImageHeader();
+                Radio();
                 break;
             case 4:
                 Console.WriteLine("reset config");
@@ -171,7 +175,7 @@ class Unit
                 regs = new ushort[65536];
                 id.CopyTo(regs, 0);
                 SimCount();
-                Clock(DateTime.Now);
+                Status();
                 break;
             case 6:
                 Array.Copy(regs, CMD + 1, regs, CLOCK, 4);
@@ -228,10 +232,24 @@ class Unit
         }
     }
 
-    static void Clock(DateTime t)
+    // What the unit shows of itself: its clock (the PC's time at start) and the modem's IMEI.
+    static void Status()
     {
+        DateTime t = DateTime.Now;
         regs[CLOCK] = (ushort)t.Year; regs[CLOCK + 1] = (ushort)t.Month;
         regs[CLOCK + 2] = (ushort)(t.Day | t.Hour << 8); regs[CLOCK + 3] = (ushort)(t.Minute | t.Second << 8);
+        for (int i = 0; i < 8; i++) regs[IMEI + i] = (ushort)("356938035643809\0"[2 * i] << 8 | "356938035643809\0"[2 * i + 1]);
+    }
+
+    // After a restart the radio (radio_cfg bit 15 on) links every probe declared in probe_ctrl (a probe
+    // every 2 registers, bit 15 = present): its 8-register block at radioCtrl_ctx shows 0xA000 (found);
+    // radioCtrl_frq shows the channel (high byte of radio_cfg+2).
+    static void Radio()
+    {
+        bool on = (regs[RADIO_CFG] & 0x8000) != 0;
+        regs[RADIO_FRQ] = (ushort)(on ? regs[RADIO_CFG + 2] & 0xFF00 : 0);
+        for (int i = 0; i < 12; i++)
+            regs[RADIO_CTX + 8 * i] = (ushort)(on && (regs[PROBES + 2 * i] & 0x8000) != 0 ? 0xA000 : 0);
     }
 
     static void SimDone(int status)

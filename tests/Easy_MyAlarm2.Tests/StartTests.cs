@@ -50,7 +50,9 @@ namespace Easy_MyAlarm2.Tests
 
         static void Click(Control parent, string name)
         {
-            ((Button)parent.Controls.Find(name, true).Single()).PerformClick();
+            Button b = (Button)parent.Controls.Find(name, true).Single();
+            b.Focus(); // as a mouse click does: a page that goes away while it holds the focus threw in nuovaTab
+            b.PerformClick();
         }
 
         [Fact]
@@ -86,6 +88,21 @@ namespace Easy_MyAlarm2.Tests
                 Assert.Same(mf.TabsArray[pages[i]], mf.Tab.TabPages[0]);
             }
             Assert.False(mf.Controls.Find("buttonPrev", true).Single().Enabled);
+        }
+
+        [Fact]
+        public void Next_StopsAtTheLastPageShown()
+        {
+            // GPS: the last page shown is 17 (18 is always skipped); vending has an empty path.
+            MainForm mf = OpenThroughStartForm(4);
+            Button next = (Button)mf.Controls.Find("buttonNext", true).Single();
+            Click(mf.TabsArray[4], "ButtonGPS_myalarm2");
+            for (int i = 0; i < 30 && next.Enabled; i++)
+                Click(mf, "buttonNext");
+            Assert.Same(mf.TabsArray[17], mf.Tab.TabPages[0]);
+            Click(mf, "btnNavScenari");
+            Click(mf.TabsArray[4], "ButtonVending_myalarm2");
+            Assert.False(next.Enabled);
         }
     }
 }
