@@ -29,6 +29,7 @@ namespace Easy_MyAlarm2.Tests
         readonly List<string> msgs = new List<string>();
         readonly Queue<string> passwords = new Queue<string>();
         bool typing;
+        readonly string bins = Path.Combine(Path.GetTempPath(), "easyfw" + Process.GetCurrentProcess().Id);
 
         public ConnectTests()
         {
@@ -43,11 +44,10 @@ namespace Easy_MyAlarm2.Tests
                         continue;
                     if (d is AesKeyForm)
                     {
-                        if (typing) continue;       // its own message box is open
+                        if (typing) continue;       // typed, not yet answered
                         typing = true;
                         F<TextBox>(d, "txtPassword").Text = passwords.Dequeue();
-                        F<Button>(d, "buttonSet").PerformClick();
-                        typing = false;
+                        d.BeginInvoke((Action)(() => { F<Button>(d, "buttonSet").PerformClick(); typing = false; }));
                         continue;
                     }
                     msgs.Add(string.Join("\n", d.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(d))));
@@ -67,6 +67,7 @@ namespace Easy_MyAlarm2.Tests
             foreach (string f in new[] { run, run.Remove(run.Length - 1) + "1", run + ".pids", run + ".log" })
                 File.Delete(f);
             MY2Updater.redPsw = "";
+            if (Directory.Exists(bins)) Directory.Delete(bins, true);
             if (savedIni != null) File.WriteAllBytes(ini, savedIni); else File.Delete(ini);
         }
 
@@ -113,13 +114,13 @@ namespace Easy_MyAlarm2.Tests
         }
 
         /// <summary>A MYAlarm2-4 image with its header where MY2Updater reads it (K64: 0xFE770).</summary>
-        static string Bin(int code, int build)
+        string Bin(int code, int build)
         {
             byte[] b = Enumerable.Repeat((byte)0xFF, 0xFF000).ToArray();
             for (int i = 0; i < 256; i++) b[i] = (byte)i;
             int[] head = { 0, 1, 122 << 8, code, 102, build };
             for (int i = 0; i < 6; i++) { b[0xFE770 + 2 * i] = (byte)head[i]; b[0xFE771 + 2 * i] = (byte)(head[i] >> 8); }
-            string dir = Path.Combine(Path.GetTempPath(), "easyfw" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(bins, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             File.WriteAllBytes(Path.Combine(dir, "MYALM2-4.BIN"), b);
             return Path.Combine(dir, "MYALM2-4.BIN");
