@@ -16,16 +16,13 @@ namespace Easy_MyAlarm2.Tests
     [Collection("MainForm")]
     public class AppJobsTests : IDisposable
     {
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
+        static readonly string ini = TestEnv.Ini;
         readonly byte[] savedIni;
         readonly System.Globalization.CultureInfo savedUi = Thread.CurrentThread.CurrentUICulture;
 
         public AppJobsTests()
         {
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            savedIni = TestEnv.Prepare();
         }
 
         public void Dispose()
@@ -34,10 +31,7 @@ namespace Easy_MyAlarm2.Tests
                 f.Dispose();
             Thread.CurrentThread.CurrentUICulture = savedUi;
             Thread.CurrentThread.CurrentCulture = savedUi;
-            if (savedIni != null)
-                File.WriteAllBytes(ini, savedIni);
-            else
-                File.Delete(ini);
+            TestEnv.RestoreIni(savedIni);
         }
 
         static T Ctl<T>(Control parent, string name) where T : Control

@@ -17,17 +17,13 @@ namespace Easy_MyAlarm2.Tests
     [Collection("MainForm")]
     public class AudioTests : IDisposable
     {
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
         readonly byte[] savedIni;
         readonly string dir = Path.Combine(Path.GetTempPath(), "audiotests_" + Guid.NewGuid().ToString("N"));
 
         public AudioTests()
         {
             Directory.CreateDirectory(dir);
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            savedIni = TestEnv.Prepare();
         }
 
         public void Dispose()
@@ -35,10 +31,7 @@ namespace Easy_MyAlarm2.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Environment.SetEnvironmentVariable(clsSenecaWav.MIC_SOURCE_VAR, null);
-            if (savedIni != null)
-                File.WriteAllBytes(ini, savedIni);
-            else
-                File.Delete(ini);
+            TestEnv.RestoreIni(savedIni);
             Directory.Delete(dir, true);
         }
 

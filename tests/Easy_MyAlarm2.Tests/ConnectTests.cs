@@ -20,8 +20,6 @@ namespace Easy_MyAlarm2.Tests
     [Collection("unit")]
     public class ConnectTests : IDisposable
     {
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
         readonly byte[] savedIni;
         readonly string run = "/tmp/easyconn" + Process.GetCurrentProcess().Id + "0";
         int[] pids = new int[0];
@@ -33,9 +31,7 @@ namespace Easy_MyAlarm2.Tests
 
         public ConnectTests()
         {
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            savedIni = TestEnv.Prepare();
             pump.Tick += (s, e) =>
             {
                 foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
@@ -62,30 +58,17 @@ namespace Easy_MyAlarm2.Tests
             pump.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            foreach (int pid in pids)
-                try { Process.GetProcessById(pid).Kill(); } catch (Exception) { }
-            foreach (string f in new[] { run, run.Remove(run.Length - 1) + "1", run + ".pids", run + ".log" })
-                File.Delete(f);
+            TestEnv.StopUnit(pids, run);
             MY2Updater.redPsw = "";
             if (Directory.Exists(bins)) Directory.Delete(bins, true);
-            if (savedIni != null) File.WriteAllBytes(ini, savedIni); else File.Delete(ini);
+            TestEnv.RestoreIni(savedIni);
         }
 
         static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         string Unit(int model)
         {
-            Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh")))
-                dir = Path.GetDirectoryName(dir);
-            var psi = new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "start-unit.sh") + " " + model + " " + run) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                Assert.Equal(run, p.StandardOutput.ReadToEnd().Trim());
-                p.WaitForExit();
-            }
-            pids = File.ReadAllText(run + ".pids").Split(' ').Select(int.Parse).ToArray();
+            pids = TestEnv.StartUnit(model, run);
             return run;
         }
 

@@ -72,10 +72,8 @@ namespace Easy_MyAlarm2.Tests
         {
             // The converter reads default\ beside Application.ExecutablePath, which under dotnet
             // test is the test host's folder: the shipped tables are put there.
+            TestEnv.CopyDefaults();
             string tabelle = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "default");
-            Directory.CreateDirectory(tabelle);
-            foreach (string f in new[] { "parametriMYALARM2_v4.xml", "parametriMYALARM2_v5.xml", "elements.csv" })
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default", f), Path.Combine(tabelle, f), true);
 
             // A v4 project with every element elements.csv names: commands are "name,v4 index".
             var v4 = new XmlDocument();

@@ -20,6 +20,7 @@ namespace Easy_MyAlarm2.Tests
         readonly Timer pump = new Timer { Interval = 100 };
         readonly List<string> seen = new List<string>();   // type and texts of each dialog shown
         Func<Form, bool> risposta = f => false;             // true when the test answered the dialog itself
+        readonly byte[] savedIni = TestEnv.Prepare();
 
         public ListJobsTests()
         {
@@ -40,6 +41,7 @@ namespace Easy_MyAlarm2.Tests
             pump.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            TestEnv.RestoreIni(savedIni);
         }
 
         internal static string Testi(Form d)
@@ -151,20 +153,14 @@ namespace Easy_MyAlarm2.Tests
     public class RadioJobsTests : IDisposable
     {
         readonly string run = "/tmp/easyradio" + Process.GetCurrentProcess().Id + "0";
+        readonly int[] pids;
+        readonly byte[] savedIni = TestEnv.Prepare();
         readonly List<string> seen = new List<string>();
         readonly Timer pump = new Timer { Interval = 100 };
 
         public RadioJobsTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh")))
-                dir = Path.GetDirectoryName(dir);
-            var psi = new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "start-unit.sh") + " 122 " + run) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                Assert.Equal(run, p.StandardOutput.ReadToEnd().Trim());
-                p.WaitForExit();
-            }
+            pids = TestEnv.StartUnit(122, run);
             pump.Tick += (s, e) =>
             {
                 foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
@@ -178,9 +174,8 @@ namespace Easy_MyAlarm2.Tests
             pump.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            Process.Start("kill", File.ReadAllText(run + ".pids").Trim()).WaitForExit();
-            foreach (string f in new[] { run + ".pids", run + ".log" })
-                File.Delete(f);
+            TestEnv.StopUnit(pids, run);
+            TestEnv.RestoreIni(savedIni);
         }
 
         [Fact]

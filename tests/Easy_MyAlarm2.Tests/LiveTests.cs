@@ -17,9 +17,6 @@ namespace Easy_MyAlarm2.Tests
     [Collection("unit")]
     public class LiveTests : IDisposable
     {
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
-        static readonly string dati = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "default");
         readonly byte[] savedIni;
         readonly string run = "/tmp/easylive" + Process.GetCurrentProcess().Id + "0";
         readonly int[] pids;
@@ -30,23 +27,8 @@ namespace Easy_MyAlarm2.Tests
 
         public LiveTests()
         {
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
-            Directory.CreateDirectory(dati);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default")))
-                File.Copy(f, Path.Combine(dati, Path.GetFileName(f)), true);
-            Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh")))
-                dir = Path.GetDirectoryName(dir);
-            var psi = new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "start-unit.sh") + " 122 " + run) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                Assert.Equal(run, p.StandardOutput.ReadToEnd().Trim());
-                p.WaitForExit();
-            }
-            pids = File.ReadAllText(run + ".pids").Split(' ').Select(int.Parse).ToArray();
+            savedIni = TestEnv.Prepare();
+            pids = TestEnv.StartUnit(122, run);
             // What FormConn does on connect: the unit's model, then the port for the main form.
             MY2RTU.setNoMachineId();
             MY2RTU.ReadConnectedDeviceInfo(run);
@@ -78,11 +60,8 @@ namespace Easy_MyAlarm2.Tests
             pump.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            foreach (int pid in pids)
-                try { Process.GetProcessById(pid).Kill(); } catch (Exception) { }
-            foreach (string f in new[] { run, run.Remove(run.Length - 1) + "1", run + ".pids", run + ".log" })
-                File.Delete(f);     // socat, killed, leaves its links
-            if (savedIni != null) File.WriteAllBytes(ini, savedIni); else File.Delete(ini);
+            TestEnv.StopUnit(pids, run);     // socat, killed, leaves its links
+            TestEnv.RestoreIni(savedIni);
         }
 
         static IEnumerable<T> Find<T>(Control c) where T : Control

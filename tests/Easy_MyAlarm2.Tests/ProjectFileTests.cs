@@ -16,16 +16,12 @@ namespace Easy_MyAlarm2.Tests
     [Collection("MainForm")]
     public class ProjectFileTests : IDisposable
     {
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
         readonly byte[] savedIni;
         readonly string dir = Path.Combine(Path.GetTempPath(), "easyprj" + Guid.NewGuid().ToString("N"));
 
         public ProjectFileTests()
         {
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            savedIni = TestEnv.Prepare();
             Directory.CreateDirectory(dir);
         }
 
@@ -34,10 +30,7 @@ namespace Easy_MyAlarm2.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Directory.Delete(dir, true);
-            if (savedIni != null)
-                File.WriteAllBytes(ini, savedIni);
-            else
-                File.Delete(ini);
+            TestEnv.RestoreIni(savedIni);
         }
 
         /// <summary>A fresh program on the template (5 = radio), as the start form opens it.</summary>

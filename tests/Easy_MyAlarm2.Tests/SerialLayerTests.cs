@@ -17,30 +17,17 @@ namespace Easy_MyAlarm2.Tests
         sealed class UnitLink : IDisposable
         {
             public readonly string Port;
-            readonly string _run;
+            readonly int[] _pids;
 
             public UnitLink(int machineId)
             {
-                Assert.True((Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Contains("ptyshim"), "run the tests with LD_PRELOAD=<repo>/stubs/ptyshim.so");
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh"))) dir = Path.GetDirectoryName(dir);
-                string link = "/tmp/easyunit" + Process.GetCurrentProcess().Id + "_" + machineId + "0";
-                _run = link;
-                var psi = new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "start-unit.sh") + " " + machineId + " " + link) { UseShellExecute = false, RedirectStandardOutput = true };
-                using (Process p = Process.Start(psi))
-                {
-                    Port = p.StandardOutput.ReadToEnd().Trim();
-                    p.WaitForExit();
-                }
-                Assert.Equal(link, Port);
+                Port = "/tmp/easyunit" + Process.GetCurrentProcess().Id + "_" + machineId + "0";
+                _pids = TestEnv.StartUnit(machineId, Port);
             }
 
             public void Dispose()
             {
-                // SIGTERM, so that socat removes its links
-                Process.Start("kill", File.ReadAllText(_run + ".pids").Trim()).WaitForExit();
-                File.Delete(_run + ".pids");
-                File.Delete(_run + ".log");
+                TestEnv.StopUnit(_pids, Port);
             }
         }
 

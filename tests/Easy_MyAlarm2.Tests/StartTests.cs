@@ -14,17 +14,11 @@ namespace Easy_MyAlarm2.Tests
     [Collection("MainForm")]
     public class StartTests : IDisposable
     {
-        // MainForm reads this ini; without APPS_SPLASH it shows the apps splash modally in its
-        // constructor. The user's own file is put back afterwards.
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
         readonly byte[] savedIni;
 
         public StartTests()
         {
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
+            savedIni = TestEnv.Prepare();
         }
 
         public void Dispose()
@@ -32,10 +26,7 @@ namespace Easy_MyAlarm2.Tests
             // Dispose, not Close: closing MainForm asks for confirmation.
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            if (savedIni != null)
-                File.WriteAllBytes(ini, savedIni);
-            else
-                File.Delete(ini);
+            TestEnv.RestoreIni(savedIni);
         }
 
         static MainForm OpenThroughStartForm(int template)

@@ -17,48 +17,22 @@ namespace Easy_MyAlarm2.Tests
     [Collection("MainForm")]
     public class WriteReadTests : IDisposable
     {
-        static readonly string ini = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
-                                                  Path.Combine("Brightel", Path.Combine("Easy_MyAlarm2", "Easy_MyAlarm2.ini")));
         readonly byte[] savedIni;
         readonly string run = "/tmp/easywr" + Process.GetCurrentProcess().Id + "0";
         readonly int[] pids;
-        // MainForm reads default\ beside Application.ExecutablePath: under dotnet test, the test host's folder.
-        static readonly string dati = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "default");
 
         public WriteReadTests()
         {
-            savedIni = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-            Directory.CreateDirectory(Path.GetDirectoryName(ini));
-            File.WriteAllText(ini, "[GENERAL]\r\nLANGUAGE=en\r\nAPPS_SPLASH=true\r\n");
-            Directory.CreateDirectory(dati);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "default")))
-                File.Copy(f, Path.Combine(dati, Path.GetFileName(f)), true);
-            Assert.Contains("ptyshim", Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "");
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "stubs", "start-unit.sh")))
-                dir = Path.GetDirectoryName(dir);
-            var psi = new ProcessStartInfo("bash", Path.Combine(dir, "stubs", "start-unit.sh") + " 122 " + run) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                Assert.Equal(run, p.StandardOutput.ReadToEnd().Trim());
-                p.WaitForExit();
-            }
-            pids = File.ReadAllText(run + ".pids").Split(' ').Select(int.Parse).ToArray();
+            savedIni = TestEnv.Prepare();
+            pids = TestEnv.StartUnit(122, run);
         }
 
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            foreach (int pid in pids)
-                try { Process.GetProcessById(pid).Kill(); } catch (Exception) { }
-            // The pty links, which socat leaves when killed, and the unit's files.
-            foreach (string f in new[] { run, run.Remove(run.Length - 1) + "1", run + ".pids", run + ".log" })
-                File.Delete(f);
-            if (savedIni != null)
-                File.WriteAllBytes(ini, savedIni);
-            else
-                File.Delete(ini);
+            TestEnv.StopUnit(pids, run);
+            TestEnv.RestoreIni(savedIni);
         }
 
         /// <summary>The expert template with the advanced application (every area), on the unit's port.</summary>
