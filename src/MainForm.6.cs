@@ -661,7 +661,7 @@ namespace Easy_MyAlarm2
                     {
                         startTab(false);
                         buttonPrev.Enabled = false; //la prima tab non ha pulsante prev
-                        buttonNext.Enabled = true;
+                        buttonNext.Enabled = my_path.getNext(_selectedTabIndex) != TAB_NULL; // an empty path (vending) has no next page
                     }
                     else
                     {
