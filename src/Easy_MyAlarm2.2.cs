@@ -68,7 +68,7 @@ namespace Easy_MyAlarm2
     /// <summary>
     /// Classe di traduzione
     /// </summary>
-    static class StringHelper
+    class StringHelper
     {
         public static string GetResourceString(string key)
         {

@@ -297,7 +297,7 @@ namespace Easy_MyAlarm2
 		{
 			openFileDialog.Filter = "MyAlarm2 Firmware|" + MY2RTU.FirmwareFilename;
 			openFileDialog.FileName = MY2RTU.FirmwareFilename;
-			openFileDialog.InitialDirectory = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Brightel\\Easy_MyAlarm2\\update");
+			openFileDialog.InitialDirectory = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Fabrikam\\Easy_MyAlarm2\\update");
 
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{

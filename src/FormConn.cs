@@ -30,8 +30,6 @@ namespace Easy_MyAlarm2
         System.Windows.Forms.Label labelName;
         private string _connectedPortName = null;
         private MainForm _mainForm = null;
-        // Set once the password has been asked in this search; later ports try the saved one only.
-        private bool _pswAsked = false;
         private System.Windows.Forms.Button btnUpdate;
         private OpenFileDialog openFileDialog;
         private System.ComponentModel.BackgroundWorker updateFirmwareBackgroundWorker;
@@ -150,7 +148,6 @@ namespace Easy_MyAlarm2
                 // Cleared first so a failed or interrupted scan leaves no port from an earlier
                 // attempt.
                 _connectedPortName = null;
-                _pswAsked = false;
                 updateFormState(ConnectionStatus.WORKING);
                 if (checkAuto.Checked)
                 {
@@ -198,9 +195,8 @@ namespace Easy_MyAlarm2
             try
             {
                 // The connection attempts go in a fixed order: the current key, then the factory
-                // key, then the saved password, then a prompt (once per search, since a port
-                // without a unit is as silent as a unit with another key). Each step runs only
-                // if the one before it left the unit unconnected.
+                // key, then the saved password, then a prompt. Each step runs only if the one
+                // before it left the unit unconnected.
                 MY2RTU.setNoMachineId();
                 MY2RTU.ReadConnectedDeviceInfo(com);
 
@@ -246,9 +242,8 @@ namespace Easy_MyAlarm2
                             MY2RTU.ReadConnectedDeviceInfo(com);
 
 
-                            if (!MY2RTU.Connected && !_pswAsked)
+                            if (!MY2RTU.Connected)
                             {
-                                _pswAsked = true;
                                 AesKeyForm pif = new AesKeyForm(Path.GetDirectoryName(_mainForm.inifile), com, factoryConnectionForced, false);
                                 pif.StartPosition = FormStartPosition.CenterParent;
                                 if (pif.ShowDialog() == DialogResult.OK)
@@ -263,9 +258,8 @@ namespace Easy_MyAlarm2
                                 MY2RTU.ReadConnectedDeviceInfo(com);
                             }
 
-                        } else if (!_pswAsked)
+                        } else
                         {
-                            _pswAsked = true;
                             AesKeyForm pif = new AesKeyForm(Path.GetDirectoryName(_mainForm.inifile), com, factoryConnectionForced, false);
                             pif.StartPosition = FormStartPosition.CenterParent;
                             if (pif.ShowDialog() == DialogResult.OK)

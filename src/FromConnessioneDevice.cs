@@ -316,7 +316,7 @@ namespace Easy_MyAlarm2
         private void btnSelectFWUpdate_Click(object sender, EventArgs e)
         {
             string fileLoc = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            fileLoc = System.IO.Path.Combine(fileLoc, "Brightel");
+            fileLoc = System.IO.Path.Combine(fileLoc, "Dratefen");
             fileLoc = System.IO.Path.Combine(fileLoc, "Easy_MyAlarm2");
             fileLoc = System.IO.Path.Combine(fileLoc, "update");
 

@@ -49,8 +49,7 @@ namespace Easy_MyAlarm2
             }
         }
         /// <summary>
-        /// Selects a combo item by the index after the last comma, for example 2 from "Reset,2"
-        /// (item texts may hold commas themselves, e.g. "Degrees, minutes, seconds,1").
+        /// Selects a combo item by the index after the first comma, for example 2 from "Reset,2".
         /// Any parse or range failure leaves index 0 selected.
         /// </summary>
         private void decodeCmb(ref ComboBox c, string s)
@@ -58,7 +57,7 @@ namespace Easy_MyAlarm2
             try
             {
                 string val = null;
-                val = s.Substring((s.LastIndexOf(",") + 1));
+                val = s.Substring((s.IndexOf(",") + 1));
                 // Index 0 is set first, so an out-of-range index throws and still leaves 0
                 // selected.
                 c.SelectedIndex = 0;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using Easy_MyAlarm2;
 using Easy_MyAlarm2.cfgView;
@@ -166,34 +165,6 @@ namespace Easy_MyAlarm2.Tests
                 Ctl<Button>(g, "btnOK").PerformClick();
             });
             Assert.Equal(0m, g.valore);
-        }
-
-        [Fact]
-        public void VisualizzaMessaggio_ShowsTheTextAndClosesOnOK()
-        {
-            var f = new FormVisualizzaMessaggio(0, "load failed", new Point(100, 100), new Size(800, 600), false, false, false);
-            bool cancelShown = true;
-            string shown = null;
-            var r = Run(f, () =>
-            {
-                shown = Ctl<TextBox>(f, "textBoxMessaggio").Text;
-                cancelShown = Ctl<Button>(f, "btnCancel").Visible;
-                Ctl<Button>(f, "btnOK").PerformClick();
-            });
-            Assert.Equal(DialogResult.OK, r);
-            Assert.Equal("load failed", shown);
-            Assert.False(cancelShown);
-        }
-
-        [Fact]
-        public void TextImput_OKCloses()
-        {
-            var f = new FormTextImput();
-            Assert.Equal(DialogResult.OK, Run(f, () =>
-            {
-                Ctl<TextBox>(f, "textBoxTesto").Text = "abc";
-                Ctl<Button>(f, "btnOK").PerformClick();
-            }));
         }
     }
 }

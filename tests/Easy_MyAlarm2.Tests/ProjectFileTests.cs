@@ -85,7 +85,7 @@ namespace Easy_MyAlarm2.Tests
             MainForm mf = Open(5);
             mf.comboBoxEnableGSM.SelectedIndex = 1;
             mf.txtCentroServiziSIM.Text = "+393359609600";
-            mf.comboBoxInserireCoord.SelectedIndex = 1;     // "Degrees, minutes, seconds": a comma in the item
+            mf.comboBoxInserireCoord.SelectedIndex = 1;
             mf.conf.phoneNum.Add(new Contact("+393471112233", 0x80000003));
             ((DataGridView)typeof(MainForm).GetField("dataGridViewLogVariabili", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(mf)).Rows[2].Cells[1].Value = true;
             mf.NumericUpDownTempoAcquisizioneLogger.Value = 15;

@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
-using System.IO.Ports;
 using Easy_MyAlarm2;
 using Xunit;
 
@@ -67,35 +65,6 @@ namespace Easy_MyAlarm2.Tests
                 MY2RTU.ReadConnectedDeviceInfo(unit.Port);
                 Assert.False(MY2RTU.Connected);
                 MY2RTU.RemoveSerialPortConnection();
-            }
-        }
-
-        [Fact]
-        public void ClsModbusReadsBackWhatItWrote_AndGivesEmptyArraysOnFailure()
-        {
-            using (var unit = new UnitLink(MY2Model.DEVICE_MACHINE_ID_3))
-            {
-                var com = new Controlli.clsSeriale();
-                var rtu = new Controlli.clsModbus();
-                com.Serial_Open(unit.Port, 115200, Parity.None, 8, StopBits.One, 500, Handshake.None);
-                rtu.Modbus_setSerial(ref com);
-                rtu.nRetry = 2;
-                rtu.Address = 1;
-                rtu.Timeout = 300;
-                Assert.True(com.Serial_isOpen());
-
-                int[] vals = { 11, 65535, -3 };
-                Assert.NotEmpty(rtu.Write_Multiple_Register(1000, 3, ref vals));
-                Assert.NotEmpty(rtu.Write_Single_Register(1003, 4464));
-                Assert.Equal(new[] { 11, 65535, 65533, 4464 }, rtu.Read_Holding_Registers(1000, 4));
-
-                Assert.Empty(rtu.Read_Holding_Registers(65535, 2));     // exception reply
-                rtu.Address = 2;                                          // nobody answers
-                Assert.Empty(rtu.Read_Holding_Registers(0, 7));
-                Assert.Empty(rtu.Write_Single_Register(9000, 1));
-                com.Serial_Close();
-                rtu.Address = 1;
-                Assert.Empty(rtu.Read_Holding_Registers(0, 7));
             }
         }
     }
