@@ -18,7 +18,7 @@ namespace Easy_MyAlarm2
             InitializeComponent();
             textBoxMessaggio.Text = messaggio;
             if (tipo == 0)
-                Text = Properties.Resources.Error;
+                Text = Properties.Resources.Errore;
             pictureBoxIcona.Image = (avviso ? SystemIcons.Warning : tipo == 0 ? SystemIcons.Error : SystemIcons.Information).ToBitmap();
             btnCancel.Visible = conferma;
             TopMost = primoPiano;

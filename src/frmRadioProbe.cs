@@ -196,11 +196,11 @@ namespace Easy_MyAlarm2
                 {
                     data = leggiRegistri(reg + PASSO_CTX * i, 3);
                     if ((data[0] & 0xA000) == 0xA000)
-                        stato[i] = Resources.Found;
+                        stato[i] = Resources.SondaTrovata;
                     else if ((data[0] & 0x8000) == 0x8000)
-                        stato[i] = Resources.Error;
+                        stato[i] = Resources.SondaErrore;
                     else
-                        stato[i] = Resources.Missing;
+                        stato[i] = Resources.SondaAssente;
                 }
                 mCom.Serial_Close();
                 conf.probeList.Clear();

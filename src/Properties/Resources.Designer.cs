@@ -70,7 +70,7 @@ namespace Easy_MyAlarm2.Properties {
         internal static string ErrAudioNoMic => ResourceManager.GetString("ErrAudioNoMic", resourceCulture);
         internal static string errDefLoad => ResourceManager.GetString("errDefLoad", resourceCulture);
         internal static string errLoad => ResourceManager.GetString("errLoad", resourceCulture);
-        internal static string Error => ResourceManager.GetString("Error", resourceCulture);
+        internal static string Errore => ResourceManager.GetString("Errore", resourceCulture);
         internal static string ErrPlayer => ResourceManager.GetString("ErrPlayer", resourceCulture);
         internal static string ErrReadRadio => ResourceManager.GetString("ErrReadRadio", resourceCulture);
         internal static string ErrReadRubrica => ResourceManager.GetString("ErrReadRubrica", resourceCulture);
@@ -85,7 +85,6 @@ namespace Easy_MyAlarm2.Properties {
         internal static string Fahrenheit => ResourceManager.GetString("Fahrenheit", resourceCulture);
         internal static string fatalError => ResourceManager.GetString("fatalError", resourceCulture);
         internal static string fileVersNonCompatibile => ResourceManager.GetString("fileVersNonCompatibile", resourceCulture);
-        internal static string Found => ResourceManager.GetString("Found", resourceCulture);
         internal static string FW_UPGRADE_QUESTION => ResourceManager.GetString("FW_UPGRADE_QUESTION", resourceCulture);
         internal static string FwTroppoVecchio => ResourceManager.GetString("FwTroppoVecchio", resourceCulture);
         internal static string FwTroppoVecchioBL => ResourceManager.GetString("FwTroppoVecchioBL", resourceCulture);
@@ -107,7 +106,6 @@ namespace Easy_MyAlarm2.Properties {
         internal static string Lunedi => ResourceManager.GetString("Lunedi", resourceCulture);
         internal static string Martedi => ResourceManager.GetString("Martedi", resourceCulture);
         internal static string Mercoledi => ResourceManager.GetString("Mercoledi", resourceCulture);
-        internal static string Missing => ResourceManager.GetString("Missing", resourceCulture);
         internal static string Modificabile => ResourceManager.GetString("Modificabile", resourceCulture);
         internal static string MsgNuovaPassword => ResourceManager.GetString("MsgNuovaPassword", resourceCulture);
         internal static string MsgNuovaPassword2 => ResourceManager.GetString("MsgNuovaPassword2", resourceCulture);
@@ -153,6 +151,9 @@ namespace Easy_MyAlarm2.Properties {
         internal static string SimPiena => ResourceManager.GetString("SimPiena", resourceCulture);
         internal static string SimReadOK => ResourceManager.GetString("SimReadOK", resourceCulture);
         internal static string SimUpdateOK => ResourceManager.GetString("SimUpdateOK", resourceCulture);
+        internal static string SondaAssente => ResourceManager.GetString("SondaAssente", resourceCulture);
+        internal static string SondaErrore => ResourceManager.GetString("SondaErrore", resourceCulture);
+        internal static string SondaTrovata => ResourceManager.GetString("SondaTrovata", resourceCulture);
         internal static string stato => ResourceManager.GetString("stato", resourceCulture);
         internal static string StConnessoMyAl => ResourceManager.GetString("StConnessoMyAl", resourceCulture);
         internal static string StNonConnesso => ResourceManager.GetString("StNonConnesso", resourceCulture);
@@ -187,6 +188,8 @@ namespace Easy_MyAlarm2.Properties {
         internal static global::System.Drawing.Bitmap connessione_MyALARM2 => (global::System.Drawing.Bitmap)ResourceManager.GetObject("connessione_MyALARM2", resourceCulture);
         internal static global::System.Drawing.Bitmap contaore => (global::System.Drawing.Bitmap)ResourceManager.GetObject("contaore", resourceCulture);
         internal static global::System.Drawing.Bitmap controllo_perdite_img => (global::System.Drawing.Bitmap)ResourceManager.GetObject("controllo_perdite_img", resourceCulture);
+        internal static global::System.Drawing.Bitmap Error => (global::System.Drawing.Bitmap)ResourceManager.GetObject("Error", resourceCulture);
+        internal static global::System.Drawing.Bitmap Found => (global::System.Drawing.Bitmap)ResourceManager.GetObject("Found", resourceCulture);
         internal static global::System.Drawing.Bitmap furto_soon => (global::System.Drawing.Bitmap)ResourceManager.GetObject("furto_soon", resourceCulture);
         internal static global::System.Drawing.Bitmap gps => (global::System.Drawing.Bitmap)ResourceManager.GetObject("gps", resourceCulture);
         internal static global::System.Drawing.Bitmap gps_soon => (global::System.Drawing.Bitmap)ResourceManager.GetObject("gps_soon", resourceCulture);
@@ -212,6 +215,7 @@ namespace Easy_MyAlarm2.Properties {
         internal static global::System.Drawing.Bitmap libera => (global::System.Drawing.Bitmap)ResourceManager.GetObject("libera", resourceCulture);
         internal static global::System.Drawing.Bitmap logger_img => (global::System.Drawing.Bitmap)ResourceManager.GetObject("logger_img", resourceCulture);
         internal static global::System.Drawing.Bitmap logo_seneca => (global::System.Drawing.Bitmap)ResourceManager.GetObject("logo_seneca", resourceCulture);
+        internal static global::System.Drawing.Bitmap Missing => (global::System.Drawing.Bitmap)ResourceManager.GetObject("Missing", resourceCulture);
         internal static global::System.Drawing.Bitmap MyALARM2_small_ => (global::System.Drawing.Bitmap)ResourceManager.GetObject("MyALARM2_small_", resourceCulture);
         internal static global::System.Drawing.Bitmap nuova_conf => (global::System.Drawing.Bitmap)ResourceManager.GetObject("nuova_conf", resourceCulture);
         internal static global::System.Drawing.Bitmap nuovo_logo_Seneca_little => (global::System.Drawing.Bitmap)ResourceManager.GetObject("nuovo_logo_Seneca_little", resourceCulture);

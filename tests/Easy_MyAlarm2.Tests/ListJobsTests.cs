@@ -198,11 +198,29 @@ namespace Easy_MyAlarm2.Tests
                 ListJobsTests.Call(frm, "btnCercaSonde_Click");
 
                 var grid = (DataGridView)C("dataGridViewSonde");
-                Assert.Equal(Properties.Resources.Found, Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["colStato"].Value);
+                Assert.Equal(Properties.Resources.SondaTrovata, Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells["colStato"].Value);
             }
             Assert.Single(mf.conf.probeList);
             Assert.Equal(2, canale.SelectedIndex);
             Assert.Contains(Properties.Resources.SendOk, Assert.Single(seen));
+        }
+
+        [Fact]
+        public void TestPagePollFillsTheRadioGridWithStatusImages()
+        {
+            var mf = new MainForm(5);
+            mf.Show();
+            mf.com = run;
+            var grid = (DataGridView)typeof(MainForm).GetField("dataGridViewRadioTest", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(mf);
+            ListJobsTests.Call(mf, "btnNavTest_Click");
+            ListJobsTests.Call(mf, "buttonStart_Stop_Click");
+            var sw = Stopwatch.StartNew();
+            while (grid.Rows.Count == 0 && sw.ElapsedMilliseconds < 15000)
+                Application.DoEvents();
+            ListJobsTests.Call(mf, "buttonStart_Stop_Click");     // stop
+
+            Assert.Equal(12, grid.Rows.Count);                   // every probe slot; none declared, so each one missing
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.IsAssignableFrom<System.Drawing.Image>(r.Cells[1].FormattedValue));
         }
     }
 }
