@@ -292,10 +292,14 @@ namespace Easy_MyAlarm2
                 if (piscina)
                 {
                     bool attiva = comboBoxAbilitaControlloPiscina.SelectedIndex == 1;
-                    aggiorna("AI1_flags", 1, d => d[0] = bitSe(d[0], 1, comboBoxScalaPiscina.SelectedIndex == 1));
-                    // Pool degrees always have one decimal.
-                    scrivi("anin1startscala", (int)(numericUpDownStartScalaAmperePiscina.Value * 1000), decimi(numericUpDownStartScalaGradiPiscina),
-                        (int)(numericUpDownStopScalaAmperePiscina.Value * 1000), decimi(numericUpDownStopScalaGradiPiscina));
+                    // The pool's probe is analog input 1: its scale replaces that of the analog
+                    // input page only while pool control is on. Pool degrees always have one decimal.
+                    if (attiva)
+                    {
+                        aggiorna("AI1_flags", 1, d => d[0] = bitSe(d[0], 1, comboBoxScalaPiscina.SelectedIndex == 1));
+                        scrivi("anin1startscala", (int)(numericUpDownStartScalaAmperePiscina.Value * 1000), decimi(numericUpDownStartScalaGradiPiscina),
+                            (int)(numericUpDownStopScalaAmperePiscina.Value * 1000), decimi(numericUpDownStopScalaGradiPiscina));
+                    }
                     NumericUpDown[] soglie = { numericUpDownSogliaMinPiscina, numericUpDownSogliaLowPiscina, numericUpDownSogliaHighPiscina, numericUpDownSogliaMaxPiscina };
                     for (int i = 0; i < 4; i++)
                     {
@@ -309,7 +313,10 @@ namespace Easy_MyAlarm2
                         int minuti = (int)accensioni[i].Value;
                         aggiorna("flag_operatore_" + (i + 1) + "_piscina", 4, d => getActionPompaPiscina(ref d, minuti, 2));
                     }
-                    aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownOffsetLuciOff.Value; d[1] = (int)numericUpDownOffsetLuciOn.Value; });
+                    // Dawn and dusk have one offset register: the pool lights' offsets while the
+                    // lights follow dawn and dusk, the dawn/dusk page's otherwise.
+                    if (luciAlba)
+                        aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownOffsetLuciOff.Value; d[1] = (int)numericUpDownOffsetLuciOn.Value; });
                     aggiorna("flag_ev_lucipoolAlbaTramonto", 8, d =>
                     {
                         d[0] = luciAlba ? d[0] | 32771 : d[0] & 0x7FFF;
@@ -333,7 +340,8 @@ namespace Easy_MyAlarm2
                         comboBoxCorrStrCommand1, comboBoxCorrStrCommand2, comboBoxCorrStrCommand3, comboBoxCorrStrInib, false, null, null, MSG_CorrStr_myalm2, textBoxCorrStrTesto, conf.CorrStr);
                     scrivi("inib_CorrStr", secondi(comboBoxCorrStrInibUnit, numericUpDownCorrStrInib));
 
-                    aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownAlbaOffset.Value; d[1] = (int)numericUpDownTramontoOffset.Value; });
+                    if (!piscina || !luciAlba)
+                        aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownAlbaOffset.Value; d[1] = (int)numericUpDownTramontoOffset.Value; });
                     aggiorna("condizione_alba", 1, d => d[0] = setConditionAlbaTramonto("condizione_alba", d[0], ref comboBoxAlbaEnable));
                     aggiorna("condizione_tramonto", 1, d => d[0] = setConditionAlbaTramonto("condizione_tramonto", d[0], ref comboBoxTramontoEnable));
                     aggiorna("flag_operatore_1_AlbaTramonto", 4, d => EasyUtil.Uint32ToRegistro(azione(comboBoxAlbaAzione1, comboBoxAlbaAzione2, comboBoxAlbaAzione3), ref d, 2));
