@@ -1503,18 +1503,6 @@ namespace Easy_MyAlarm2
                 comboBoxRiarmoUnitDigIn1.SelectedIndex = 0;
                 numericUpDownRiarmoDigIn1.Value = data[0];
 
-                dbg.log("SMS");
-                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
-                reg += MSG_DigIn1 * len;
-                data = mRtu.Read_Holding_Registers(reg, len);
-                if (data.Length == 0)
-                {
-                    rcvModbusError(null);
-                    return false;
-                }
-                textBoxDigIn1TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
-                textBoxDigIn1TestoAlS.Text = textBoxDigIn1TestoAllarme.Text;
-
                 dbg.log("GRUPPO di invio allarme");
                 registri.getReg_LenFromLabel("group_DigIn1Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, 2);
@@ -1581,6 +1569,18 @@ namespace Easy_MyAlarm2
                 {
                     comboBoxControlloDigIn1.SelectedIndex = 2;
                 }
+
+                dbg.log("SMS");
+                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
+                reg += MSG_DigIn1 * len;
+                data = mRtu.Read_Holding_Registers(reg, len);
+                if (data.Length == 0)
+                {
+                    rcvModbusError(null);
+                    return false;
+                }
+                textBoxDigIn1TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
+                textBoxDigIn1TestoAlS.Text = textBoxDigIn1TestoAllarme.Text;
 
                 //LETTURA DIG IN 2
                 dbg.log("FORMAT | FLAGS");
@@ -1675,18 +1675,6 @@ namespace Easy_MyAlarm2
                 comboBoxRiarmoUnitDigIn2.SelectedIndex = 0;
                 numericUpDownRiarmoDigIn2.Value = data[0];
 
-                dbg.log("SMS");
-                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
-                reg += MSG_DigIn2 * len;
-                data = mRtu.Read_Holding_Registers(reg, len);
-                if (data.Length == 0)
-                {
-                    rcvModbusError(null);
-                    return false;
-                }
-                textBoxDigIn2TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
-                textBoxDigIn2TestoAlS.Text = textBoxDigIn2TestoAllarme.Text;
-
                 dbg.log("GRUPPO di invio allarme");
                 registri.getReg_LenFromLabel("group_DigIn2Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, 2);
@@ -1748,6 +1736,18 @@ namespace Easy_MyAlarm2
                 {
                     comboBoxControlloDigIn2.SelectedIndex = 2;
                 }
+
+                dbg.log("SMS");
+                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
+                reg += MSG_DigIn2 * len;
+                data = mRtu.Read_Holding_Registers(reg, len);
+                if (data.Length == 0)
+                {
+                    rcvModbusError(null);
+                    return false;
+                }
+                textBoxDigIn2TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
+                textBoxDigIn2TestoAlS.Text = textBoxDigIn2TestoAllarme.Text;
 
                 //LETTURA DIG IN 3
                 registri.getReg_LenFromLabel("DI3_flags", ref reg, ref len);
@@ -1839,17 +1839,6 @@ namespace Easy_MyAlarm2
                 comboBoxRiarmoUnitDigIn3.SelectedIndex = 0;
                 numericUpDownRiarmoDigIn3.Value = data[0];
 
-                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
-                reg += MSG_DigIn3 * len;
-                data = mRtu.Read_Holding_Registers(reg, len);
-                if (data.Length == 0)
-                {
-                    rcvModbusError(null);
-                    return false;
-                }
-                textBoxDigIn3TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
-                textBoxDigIn3TestoAlS.Text = textBoxDigIn3TestoAllarme.Text;
-
                 registri.getReg_LenFromLabel("group_DigIn3Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, 2);
                 if (data.Length == 0)
@@ -1906,6 +1895,17 @@ namespace Easy_MyAlarm2
                 {
                     comboBoxControlloDigIn3.SelectedIndex = 2;
                 }
+
+                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
+                reg += MSG_DigIn3 * len;
+                data = mRtu.Read_Holding_Registers(reg, len);
+                if (data.Length == 0)
+                {
+                    rcvModbusError(null);
+                    return false;
+                }
+                textBoxDigIn3TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
+                textBoxDigIn3TestoAlS.Text = textBoxDigIn3TestoAllarme.Text;
 
                 //LETTURA DIG IN 4
                 registri.getReg_LenFromLabel("DI4_flags", ref reg, ref len);
@@ -1997,17 +1997,6 @@ namespace Easy_MyAlarm2
                 comboBoxRiarmoUnitDigIn4.SelectedIndex = 0;
                 numericUpDownRiarmoDigIn4.Value = data[0];
 
-                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
-                reg += MSG_DigIn4 * len;
-                data = mRtu.Read_Holding_Registers(reg, len);
-                if (data.Length == 0)
-                {
-                    rcvModbusError(null);
-                    return false;
-                }
-                textBoxDigIn4TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
-                textBoxDigIn4TestoAlS.Text = textBoxDigIn4TestoAllarme.Text;
-
                 registri.getReg_LenFromLabel("group_DigIn4Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, 2);
                 if (data.Length == 0)
@@ -2064,6 +2053,17 @@ namespace Easy_MyAlarm2
                 {
                     comboBoxControlloDigIn4.SelectedIndex = 2;
                 }
+
+                registri.getReg_LenFromLabel("messaggi", ref reg, ref len);
+                reg += MSG_DigIn4 * len;
+                data = mRtu.Read_Holding_Registers(reg, len);
+                if (data.Length == 0)
+                {
+                    rcvModbusError(null);
+                    return false;
+                }
+                textBoxDigIn4TestoAllarme.Text = EasyUtil.registroToStringa(len, ref data);
+                textBoxDigIn4TestoAlS.Text = textBoxDigIn4TestoAllarme.Text;
                 bar.Value = 70;
                 bar.Parent.Refresh();
 
@@ -2952,8 +2952,8 @@ namespace Easy_MyAlarm2
                     rcvModbusError(null);
                     return false;
                 }
-                readFlagEventoAllarme(ref comboBoxDelta2EnableAl, ref checkBoxDelta2InviaSmsAl, ref checkBoxDelta2InviaMailAl, ref checkBoxDelta2InviaCallAl, ref checkBoxDelta2EseguiComandoAl, ref data, 3);
-                readFlagEventoAllarme(ref comboBoxLeak2Enable, ref checkBoxLeak2InviaSms, ref checkBoxLeak2InviaMail, ref checkBoxDelta2InviaCallAl, ref checkBoxLeak2EseguiComando, ref data, 3);
+                readFlagEventoAllarme(ref comboBoxDelta2EnableAl, ref checkBoxDelta2InviaSmsAl, ref checkBoxDelta2InviaMailAl, ref checkBoxDelta2InviaCallAl, ref checkBoxDelta2EseguiComandoAl, ref data, 1);
+                readFlagEventoAllarme(ref comboBoxLeak2Enable, ref checkBoxLeak2InviaSms, ref checkBoxLeak2InviaMail, ref checkBoxLeak2InviaCall, ref checkBoxLeak2EseguiComando, ref data, 1);
 
                 registri.getReg_LenFromLabel("operatore_1_Delta2Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, len);
@@ -2962,8 +2962,8 @@ namespace Easy_MyAlarm2
                     rcvModbusError(null);
                     return false;
                 }
-                readOperatoreEvento(ref comboBoxDelta2EnableAl, ref checkBoxDelta2InviaSmsAl, ref checkBoxDelta2InviaMailAl, ref checkBoxDelta2EseguiComandoAl, ref comboBoxDelta2ComandoAl, ref comboBoxDelta2Comando2Al, ref comboBoxDelta2Comando3Al, ref data, ref comboBoxDelta2InibAl, 3);
-                readOperatoreEvento(ref comboBoxLeak2Enable, ref checkBoxLeak2InviaSms, ref checkBoxLeak2InviaMail, ref checkBoxLeak2EseguiComando, ref comboBoxLeak2Comando, ref comboBoxLeak2Comando2, ref comboBoxLeak2Comando3, ref data, ref comboBoxLeak2Inib, 3);
+                readOperatoreEvento(ref comboBoxDelta2EnableAl, ref checkBoxDelta2InviaSmsAl, ref checkBoxDelta2InviaMailAl, ref checkBoxDelta2EseguiComandoAl, ref comboBoxDelta2ComandoAl, ref comboBoxDelta2Comando2Al, ref comboBoxDelta2Comando3Al, ref data, ref comboBoxDelta2InibAl, 1);
+                readOperatoreEvento(ref comboBoxLeak2Enable, ref checkBoxLeak2InviaSms, ref checkBoxLeak2InviaMail, ref checkBoxLeak2EseguiComando, ref comboBoxLeak2Comando, ref comboBoxLeak2Comando2, ref comboBoxLeak2Comando3, ref data, ref comboBoxLeak2Inib, 1);
 
                 registri.getReg_LenFromLabel("soglia_Delta2Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, 2);
@@ -3034,8 +3034,8 @@ namespace Easy_MyAlarm2
                     rcvModbusError(null);
                     return false;
                 }
-                readFlagEventoAllarme(ref comboBoxDelta3EnableAl, ref checkBoxDelta3InviaSmsAl, ref checkBoxDelta3InviaMailAl, ref checkBoxDelta3InviaCallAl, ref checkBoxDelta3EseguiComandoAl, ref data, 3);
-                readFlagEventoAllarme(ref comboBoxLeak3Enable, ref checkBoxLeak3InviaSms, ref checkBoxLeak3InviaMail, ref checkBoxLeak3InviaCall, ref checkBoxLeak3EseguiComando, ref data, 3);
+                readFlagEventoAllarme(ref comboBoxDelta3EnableAl, ref checkBoxDelta3InviaSmsAl, ref checkBoxDelta3InviaMailAl, ref checkBoxDelta3InviaCallAl, ref checkBoxDelta3EseguiComandoAl, ref data, 1);
+                readFlagEventoAllarme(ref comboBoxLeak3Enable, ref checkBoxLeak3InviaSms, ref checkBoxLeak3InviaMail, ref checkBoxLeak3InviaCall, ref checkBoxLeak3EseguiComando, ref data, 1);
 
                 registri.getReg_LenFromLabel("operatore_1_Delta3Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, len);
@@ -3044,8 +3044,8 @@ namespace Easy_MyAlarm2
                     rcvModbusError(null);
                     return false;
                 }
-                readOperatoreEvento(ref comboBoxDelta3EnableAl, ref checkBoxDelta3InviaSmsAl, ref checkBoxDelta3InviaMailAl, ref checkBoxDelta3EseguiComandoAl, ref comboBoxDelta3ComandoAl, ref comboBoxDelta3Comando2Al, ref comboBoxDelta3Comando3Al, ref data, ref comboBoxDelta3InibAl, 3);
-                readOperatoreEvento(ref comboBoxLeak3Enable, ref checkBoxLeak3InviaSms, ref checkBoxLeak3InviaMail, ref checkBoxLeak3EseguiComando, ref comboBoxLeak3Comando, ref comboBoxLeak3Comando2, ref comboBoxLeak3Comando3, ref data, ref comboBoxLeak3Inib, 3);
+                readOperatoreEvento(ref comboBoxDelta3EnableAl, ref checkBoxDelta3InviaSmsAl, ref checkBoxDelta3InviaMailAl, ref checkBoxDelta3EseguiComandoAl, ref comboBoxDelta3ComandoAl, ref comboBoxDelta3Comando2Al, ref comboBoxDelta3Comando3Al, ref data, ref comboBoxDelta3InibAl, 1);
+                readOperatoreEvento(ref comboBoxLeak3Enable, ref checkBoxLeak3InviaSms, ref checkBoxLeak3InviaMail, ref checkBoxLeak3EseguiComando, ref comboBoxLeak3Comando, ref comboBoxLeak3Comando2, ref comboBoxLeak3Comando3, ref data, ref comboBoxLeak3Inib, 1);
 
                 registri.getReg_LenFromLabel("soglia_Delta3Al", ref reg, ref len);
                 data = mRtu.Read_Holding_Registers(reg, 2);

@@ -71,6 +71,24 @@ namespace Easy_MyAlarm2.Tests
             return Tuple.Create(r, seen);
         }
 
+        /// <summary>The control of that name on the pages.</summary>
+        static T Ctl<T>(MainForm m, string name) where T : Control
+        {
+            return (T)m.TabsArray.SelectMany(t => t.Controls.Find(name, true)).Single();
+        }
+
+        /// <summary>Leak enable, delta enable and leak call of delta channels 2 and 3.</summary>
+        static Tuple<ComboBox, ComboBox, CheckBox>[] Leak(MainForm m)
+        {
+            return new[] { 2, 3 }.Select(n => Tuple.Create(Ctl<ComboBox>(m, "comboBoxLeak" + n + "Enable"), Ctl<ComboBox>(m, "comboBoxDelta" + n + "EnableAl"), Ctl<CheckBox>(m, "checkBoxLeak" + n + "InviaCall"))).ToArray();
+        }
+
+        /// <summary>Control mode and alarm text of the four digital inputs.</summary>
+        static Tuple<ComboBox, TextBox>[] Contaore(MainForm m)
+        {
+            return new[] { 1, 2, 3, 4 }.Select(n => Tuple.Create(Ctl<ComboBox>(m, "comboBoxControlloDigIn" + n), Ctl<TextBox>(m, "textBoxDigIn" + n + "TestoAllarme"))).ToArray();
+        }
+
         [Fact]
         public void WrittenConfigurationReadsBackUnchangedInAFreshProgram()
         {
@@ -84,7 +102,13 @@ namespace Easy_MyAlarm2.Tests
             mf.comboBoxEnableSimEstesa.SelectedIndex = 1;
             mf.textPinCodeSIM.Text = "4321";
             mf.txtApnGprsSIM.Text = "web.example";
+            // Analog input 1's own type and scale, which the pool page shares (pool control off).
+            mf.ComboBoxInAn1Tipo.SelectedIndex = 1;
             mf.NumericUpDownInAn1FondoScalaTecnico1Decimali.Value = 1;
+            mf.NumericUpDownInAn1FondoScala1.Value = 1;
+            mf.NumericUpDownInAn1FondoScalaTecnico1.Value = 5;
+            mf.NumericUpDownInAn1FondoScala2.Value = 9;
+            mf.NumericUpDownInAn1FondoScalaTecnico2.Value = 50;
             mf.NumericUpDownInAn1SogliaAlHigh.Value = 12.5m;
             mf.ComboBoxInAn1EnableAlHigh.SelectedIndex = 1;
             mf.CheckBoxInAn1InvioSmsAlHigh.Checked = true;
@@ -98,10 +122,18 @@ namespace Easy_MyAlarm2.Tests
             timer.action1 = 0x02000020;
             mf.ComboBoxFast0.SelectedIndex = mf.ComboBoxFast0.Items.Count - 1;
             mf.textBoxFast0.Text = "Gate";
-            mf.comboBoxControlloDigIn1.SelectedIndex = 1;
-            mf.textBoxDigIn1TestoAllarme.Text = "Door open";
             mf.conf.DigIn1 = 0x5;
             int fast = mf.ComboBoxFast0.SelectedIndex;
+            // The pool lights' offsets while they follow dawn and dusk, beside the dawn/dusk page's.
+            mf.comboBox_luci_on.SelectedIndex = 1;
+            mf.numericUpDownOffsetLuciOff.Value = 11;
+            mf.numericUpDownOffsetLuciOn.Value = 12;
+            mf.numericUpDownAlbaOffset.Value = 21;
+            mf.numericUpDownTramontoOffset.Value = 22;
+            // Leak alone on delta channels 2 and 3, with a call; hour counters with their own alarm text.
+            foreach (var l in Leak(mf)) { l.Item1.SelectedIndex = 1; l.Item3.Checked = true; }
+            var contaore = Contaore(mf);
+            for (int i = 0; i < 4; i++) { contaore[i].Item1.SelectedIndex = 2; contaore[i].Item2.Text = "Pump hours " + (i + 1); }
 
             var sent = Job(mf, FormProgressbar.INVIOCFG);
             Assert.True(sent.Item1 == DialogResult.OK, sent.Item2);
@@ -126,8 +158,11 @@ namespace Easy_MyAlarm2.Tests
             Assert.Equal(new[] { 0x8001, 96, 30600, 900, 0x02000020 }, new[] { back.flags, back.slots, (int)back.offset, (int)back.slotTime, (int)back.action1 });
             Assert.Equal(fast, rd.ComboBoxFast0.SelectedIndex);
             Assert.Equal("Gate", rd.textBoxFast0.Text);
-            Assert.Equal("Door open", rd.textBoxDigIn1TestoAllarme.Text);
             Assert.Equal(0x5u, rd.conf.DigIn1);
+            Assert.Equal(new decimal[] { 1, 1, 5, 9, 50, 11, 12 }, new[] { rd.ComboBoxInAn1Tipo.SelectedIndex, rd.NumericUpDownInAn1FondoScala1.Value, rd.NumericUpDownInAn1FondoScalaTecnico1.Value,
+                rd.NumericUpDownInAn1FondoScala2.Value, rd.NumericUpDownInAn1FondoScalaTecnico2.Value, rd.numericUpDownOffsetLuciOff.Value, rd.numericUpDownOffsetLuciOn.Value });
+            Assert.Equal(new[] { "1 0 True", "1 0 True" }, Leak(rd).Select(l => l.Item1.SelectedIndex + " " + l.Item2.SelectedIndex + " " + l.Item3.Checked));
+            Assert.Equal(new[] { "2 Pump hours 1", "2 Pump hours 2", "2 Pump hours 3", "2 Pump hours 4" }, Contaore(rd).Select(h => h.Item1.SelectedIndex + " " + h.Item2.Text));
         }
 
         [Fact]
