@@ -817,8 +817,6 @@ namespace Easy_MyAlarm2
         private void comboBoxDigIn1Comando3R_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.conf.checkTimedCommand(ref this.comboBoxDigIn1Comando3R, ref this.numericUpDownTempoComando3DigIn1R, ref this.conf.azioniMisc);
-            // Only the third command for inputs 1 and 2 triggers actionTakeOver across the three
-            // command boxes of that input.
             this.actionTakeOver(ref this.comboBoxDigIn1Comando1R, ref this.comboBoxDigIn1Comando2R, ref this.comboBoxDigIn1Comando3R);
         }
         private void comboBoxDigIn2Comando1R_SelectedIndexChanged(object sender, EventArgs e)
@@ -845,6 +843,7 @@ namespace Easy_MyAlarm2
         private void comboBoxDigIn3Comando3R_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.conf.checkTimedCommand(ref this.comboBoxDigIn3Comando3R, ref this.numericUpDownTempoComando3DigIn3R, ref this.conf.azioniMisc);
+            this.actionTakeOver(ref this.comboBoxDigIn3Comando1R, ref this.comboBoxDigIn3Comando2R, ref this.comboBoxDigIn3Comando3R);
         }
         private void comboBoxDigIn4Comando1R_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -859,6 +858,7 @@ namespace Easy_MyAlarm2
         private void comboBoxDigIn4Comando3R_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.conf.checkTimedCommand(ref this.comboBoxDigIn4Comando3R, ref this.numericUpDownTempoComando3DigIn4R, ref this.conf.azioniMisc);
+            this.actionTakeOver(ref this.comboBoxDigIn4Comando1R, ref this.comboBoxDigIn4Comando2R, ref this.comboBoxDigIn4Comando3R);
         }
         private void RientroAllarmeGPS_SelectedIndexChanged(object sender, EventArgs e)
         {

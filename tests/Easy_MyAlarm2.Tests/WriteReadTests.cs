@@ -134,6 +134,10 @@ namespace Easy_MyAlarm2.Tests
             foreach (var l in Leak(mf)) { l.Item1.SelectedIndex = 1; l.Item3.Checked = true; }
             var contaore = Contaore(mf);
             for (int i = 0; i < 4; i++) { contaore[i].Item1.SelectedIndex = 2; contaore[i].Item2.Text = "Pump hours " + (i + 1); }
+            // Digital input 3's return: a third-list action, then a first-list one where the page still offers it.
+            mf.comboBoxRientroDigIn3.SelectedIndex = 1;
+            mf.comboBoxDigIn3Comando3R.SelectedIndex = 1;
+            if (mf.comboBoxDigIn3Comando1R.Enabled) mf.comboBoxDigIn3Comando1R.SelectedIndex = 1;
 
             var sent = Job(mf, FormProgressbar.INVIOCFG);
             Assert.True(sent.Item1 == DialogResult.OK, sent.Item2);
@@ -163,6 +167,7 @@ namespace Easy_MyAlarm2.Tests
                 rd.NumericUpDownInAn1FondoScala2.Value, rd.NumericUpDownInAn1FondoScalaTecnico2.Value, rd.numericUpDownOffsetLuciOff.Value, rd.numericUpDownOffsetLuciOn.Value });
             Assert.Equal(new[] { "1 0 True", "1 0 True" }, Leak(rd).Select(l => l.Item1.SelectedIndex + " " + l.Item2.SelectedIndex + " " + l.Item3.Checked));
             Assert.Equal(new[] { "2 Pump hours 1", "2 Pump hours 2", "2 Pump hours 3", "2 Pump hours 4" }, Contaore(rd).Select(h => h.Item1.SelectedIndex + " " + h.Item2.Text));
+            Assert.Equal(new[] { 0, 1 }, new[] { rd.comboBoxDigIn3Comando1R.SelectedIndex, rd.comboBoxDigIn3Comando3R.SelectedIndex });
         }
 
         [Fact]
