@@ -313,9 +313,9 @@ namespace Easy_MyAlarm2
                         int minuti = (int)accensioni[i].Value;
                         aggiorna("flag_operatore_" + (i + 1) + "_piscina", 4, d => getActionPompaPiscina(ref d, minuti, 2));
                     }
-                    // Dawn and dusk have one offset register: the pool lights' offsets while the
-                    // lights follow dawn and dusk, the dawn/dusk page's otherwise.
-                    if (luciAlba)
+                    // Dawn and dusk have one offset register: the dawn/dusk page's where the template
+                    // shows that page, else the pool lights' while they follow dawn and dusk.
+                    if (luciAlba && (_selectedTemplate.Flags & 16) == 0)
                         aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownOffsetLuciOff.Value; d[1] = (int)numericUpDownOffsetLuciOn.Value; });
                     aggiorna("flag_ev_lucipoolAlbaTramonto", 8, d =>
                     {
@@ -340,8 +340,7 @@ namespace Easy_MyAlarm2
                         comboBoxCorrStrCommand1, comboBoxCorrStrCommand2, comboBoxCorrStrCommand3, comboBoxCorrStrInib, false, null, null, MSG_CorrStr_myalm2, textBoxCorrStrTesto, conf.CorrStr);
                     scrivi("inib_CorrStr", secondi(comboBoxCorrStrInibUnit, numericUpDownCorrStrInib));
 
-                    if (!piscina || !luciAlba)
-                        aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownAlbaOffset.Value; d[1] = (int)numericUpDownTramontoOffset.Value; });
+                    aggiorna("offset_albatramonto", 8, d => { d[0] = (int)numericUpDownAlbaOffset.Value; d[1] = (int)numericUpDownTramontoOffset.Value; });
                     aggiorna("condizione_alba", 1, d => d[0] = setConditionAlbaTramonto("condizione_alba", d[0], ref comboBoxAlbaEnable));
                     aggiorna("condizione_tramonto", 1, d => d[0] = setConditionAlbaTramonto("condizione_tramonto", d[0], ref comboBoxTramontoEnable));
                     aggiorna("flag_operatore_1_AlbaTramonto", 4, d => EasyUtil.Uint32ToRegistro(azione(comboBoxAlbaAzione1, comboBoxAlbaAzione2, comboBoxAlbaAzione3), ref d, 2));

@@ -124,7 +124,7 @@ namespace Easy_MyAlarm2.Tests
             mf.textBoxFast0.Text = "Gate";
             mf.conf.DigIn1 = 0x5;
             int fast = mf.ComboBoxFast0.SelectedIndex;
-            // The pool lights' offsets while they follow dawn and dusk, beside the dawn/dusk page's.
+            // The hidden pool lights follow dawn and dusk; the dawn/dusk page's offsets are the ones written.
             mf.comboBox_luci_on.SelectedIndex = 1;
             mf.numericUpDownOffsetLuciOff.Value = 11;
             mf.numericUpDownOffsetLuciOn.Value = 12;
@@ -163,8 +163,8 @@ namespace Easy_MyAlarm2.Tests
             Assert.Equal(fast, rd.ComboBoxFast0.SelectedIndex);
             Assert.Equal("Gate", rd.textBoxFast0.Text);
             Assert.Equal(0x5u, rd.conf.DigIn1);
-            Assert.Equal(new decimal[] { 1, 1, 5, 9, 50, 11, 12 }, new[] { rd.ComboBoxInAn1Tipo.SelectedIndex, rd.NumericUpDownInAn1FondoScala1.Value, rd.NumericUpDownInAn1FondoScalaTecnico1.Value,
-                rd.NumericUpDownInAn1FondoScala2.Value, rd.NumericUpDownInAn1FondoScalaTecnico2.Value, rd.numericUpDownOffsetLuciOff.Value, rd.numericUpDownOffsetLuciOn.Value });
+            Assert.Equal(new decimal[] { 1, 1, 5, 9, 50, 21, 22 }, new[] { rd.ComboBoxInAn1Tipo.SelectedIndex, rd.NumericUpDownInAn1FondoScala1.Value, rd.NumericUpDownInAn1FondoScalaTecnico1.Value,
+                rd.NumericUpDownInAn1FondoScala2.Value, rd.NumericUpDownInAn1FondoScalaTecnico2.Value, rd.numericUpDownAlbaOffset.Value, rd.numericUpDownTramontoOffset.Value });
             Assert.Equal(new[] { "1 0 True", "1 0 True" }, Leak(rd).Select(l => l.Item1.SelectedIndex + " " + l.Item2.SelectedIndex + " " + l.Item3.Checked));
             Assert.Equal(new[] { "2 Pump hours 1", "2 Pump hours 2", "2 Pump hours 3", "2 Pump hours 4" }, Contaore(rd).Select(h => h.Item1.SelectedIndex + " " + h.Item2.Text));
             Assert.Equal(new[] { 0, 1 }, new[] { rd.comboBoxDigIn3Comando1R.SelectedIndex, rd.comboBoxDigIn3Comando3R.SelectedIndex });
