@@ -329,6 +329,8 @@ namespace Easy_MyAlarm2
                 }
             catch
             {
+                if (_connectedPortName != null)
+                    updateFormState(ConnectionStatus.DISCONNECTED);
                 return false;
             }
 
