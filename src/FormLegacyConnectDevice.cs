@@ -87,9 +87,9 @@ namespace Easy_MyAlarm2
                 // hardware and firmware suitability for an update.
                 if (_mainFormReference.uploadFirmware == true)
                 {
+                    enableUI(0, true);
                     if (_mainFormReference.hw_compatibile(Easy_MyAlarm2.Properties.Resources.HWOUTOFDATE))
                     {//updating 
-                        enableUI(0, true);
                         if (_mainFormReference.fw_compatibile(Easy_MyAlarm2.Properties.Resources.FwTroppoVecchioBL,true,this) == true)
                         {
 
@@ -184,8 +184,7 @@ namespace Easy_MyAlarm2
         }
         /// <summary>
         /// Refreshes the port list and keeps the selection by position, not by port name.
-        /// ricercaManuale indexes ricautComs with the combo's index, so both must hold the same
-        /// ports in the same order. Any exception is ignored.
+        /// ricercaManuale reads the selected port name from the combo. Any exception is ignored.
         /// </summary>
         private void TimerCom_action()
         {
@@ -226,7 +225,7 @@ namespace Easy_MyAlarm2
             }
             else
             {
-                if (_mainFormReference.checkConnected(_mainFormReference.ricautComs[comboBoxRicMan.SelectedIndex]) == false)
+                if (_mainFormReference.checkConnected((string)comboBoxRicMan.SelectedItem) == false)
                 {
                     connectFail();
                 }
@@ -234,7 +233,7 @@ namespace Easy_MyAlarm2
                 {
                     if (_mainFormReference.fw_compatibile(Easy_MyAlarm2.Properties.Resources.FwTroppoVecchio,false,null) == true)
                     {
-                        _mainFormReference.com = _mainFormReference.ricautComs[comboBoxRicMan.SelectedIndex];
+                        _mainFormReference.com = (string)comboBoxRicMan.SelectedItem;
                         displayVersion(Easy_MyAlarm2.Properties.Resources.StConnessoMyAl, "FW:" + _mainFormReference.firmwareVers);
                         EasyUtil.visualizzaMsg(Easy_MyAlarm2.Properties.Resources.TrovatoMyal, this);
                         enableUI(1, true);
@@ -314,10 +313,14 @@ namespace Easy_MyAlarm2
                     return;
                 }
                 _mainFormReference.firmwareUpdate = File.ReadAllBytes(openFileDialog.FileName);
+                if (_mainFormReference.firmwareUpdate.Length < 520186)
+                {
+                    EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.WrongFile, this, null);
+                    btnSendUpdateFw.Enabled = false;
+                    return;
+                }
                 // The firmware code is a little-endian 16-bit value read from the bytes at 520184
-                // (low) and 520185 (high). For example, 0x34 and 0x12 give 0x1234 = 4660. The file
-                // must be at least 520186 bytes long, or the read throws out of this click
-                // handler.
+                // (low) and 520185 (high). For example, 0x34 and 0x12 give 0x1234 = 4660.
                 UInt16 fw_code = (UInt16)((UInt16)(_mainFormReference.firmwareUpdate[520185] * 256) + _mainFormReference.firmwareUpdate[520184]);
                 // Codes below the limit are shown as "easy_fw_code.code". Codes at or above it are
                 // shown as "code.0".
