@@ -105,10 +105,10 @@ namespace Easy_MyAlarm2
                 // stays off until a file passes checkFwName.
                 if (_IDE.uploadFirmware == true)
                 {
+                    enableUI(0, true);
+
                     if (_IDE.hw_compatibile(Properties.Resources.HWOUTOFDATE) == true)
                     {
-                        enableUI(0, true);
-
                         if (_IDE.fw_compatibile(Properties.Resources.FwTroppoVecchioBL, true, this) == true)
                         {
                             _IDE.com = _IDE.ricautComs[_IDE.comIndex];
@@ -339,6 +339,13 @@ namespace Easy_MyAlarm2
                     // 0x34 and 0x12 give 4660. Below updatelimit_fw_code it is shown after
                     // easy_fw_code, otherwise it is followed by ".0".
                     _IDE.firmwareUpdate = System.IO.File.ReadAllBytes(myDialog.FileName);
+
+                    if (_IDE.firmwareUpdate.Length < 520186)
+                    {
+                        EasyUtil.visualizzaMsgErrore(Properties.Resources.WrongFile, this, null);
+                        btnSendUpdateFw.Enabled = false;
+                        return;
+                    }
 
                     //controlli di avanguardia sul file da caricare, sono delle assunzioni!
                     int firm_ver = ((_IDE.firmwareUpdate[520185] << 8)) + _IDE.firmwareUpdate[520184];
