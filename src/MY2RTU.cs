@@ -112,6 +112,7 @@ namespace Easy_MyAlarm2
             if (_connectd) RemoveSerialPortConnection();
 
             CreateSerialPortConnection(com);
+            int open_id = _device_machine_id;
 
             // ReadRegs does not throw. A failed NModbus read returns one zero register, which
             // gives machine ID 0 and is not recognised. A failed model 8 read returns null, which
@@ -129,12 +130,14 @@ namespace Easy_MyAlarm2
                 else
                 {
                     _connectd = _iscompatible = false;
+                    _device_machine_id = open_id;
                     RemoveSerialPortConnection();
                 }
             }
             catch
             {
                 _connectd = false;
+                _device_machine_id = open_id;
                 RemoveSerialPortConnection();
             }
         }
@@ -434,13 +437,13 @@ namespace Easy_MyAlarm2
         }
 
         /// <summary>
-        /// Always returns true. The model 8 result is discarded, and NModbus exceptions propagate.
+        /// Returns the model 8 result on that path and true otherwise; NModbus exceptions propagate.
         /// </summary>
         public static bool WriteRegs(ushort from, ushort data)
         {
             if (_device_machine_id == MY2Model.DEVICE_MACHINE_ID_8)
             {
-                _modbus2.RequestWriteSingleRegister(MY2Model.MODBUS_ID, from, data);
+                return _modbus2.RequestWriteSingleRegister(MY2Model.MODBUS_ID, from, data);
             } else
             {
                 createModbusConnection();
