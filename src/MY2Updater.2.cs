@@ -156,7 +156,7 @@ namespace Easy_MyAlarm2
                                         // 27. blockStart * 98 stays within int range for both
                                         // lengths.
                                         worker.ReportProgress(2 + ((blockStart * 98 + totalLen / 2) / totalLen), String.Format("{0:n}/{1:n} kB", filesize / 1024f, lenFile / 1024f));
-                                        nTimes = 1; /* SUCCESS */
+                                        nTimes = 40; /* SUCCESS */
                                         sendNext = true;
                                     }
                                     else
