@@ -1224,7 +1224,7 @@ namespace Easy_MyAlarm2
                     dbg.log("Impostazione condizione per STATO DA APERTO A CHIUSO: " + System.Convert.ToString(valore, 2));
                     break;
                 case 1:
-                    valore = valore | 16384;
+                    valore = valore & 49151;
                     valore = valore & 53247;
                     dbg.log("Impostazione condizione per STATO DA CHIUSO AD APERTO: " + System.Convert.ToString(valore, 2));
                     break;
@@ -1283,7 +1283,7 @@ namespace Easy_MyAlarm2
                         valore = valore & 53247;
                         break;
                     case 1: // chiuso --> aperto
-                        valore = valore | 16384;
+                        valore = valore & 49151;
                         valore = valore & 53247;
                         break;
                     case 2: // chiuso

@@ -588,13 +588,7 @@ namespace Easy_MyAlarm2
             // Bit 0 of DIn_flags is the inversion of the alarm type, or the hour counter's logic.
             aggiorna("DI" + n + "_flags", 1, d => setFlagsDigInCtrl(controllo, tipo, logica, ref d[0]));
             aggiorna("operatore_2_DigIn" + n + "Al", 0, d => setInversoOperatoreEvento(ref rientro, ref sms, ref mail, ref call, msg + 1, exe, az1R, az2R, az3R, ref d));
-            aggiorna("condizione_DigIn" + n + "Al", 1, d =>
-            {
-                setFlagsDigitalIn(tipo, ref d[0], 1);
-                // The reader takes an inverted input with bit 14 clear as type 1.
-                if (tipo.SelectedIndex == 1)
-                    d[0] &= ~16384;
-            });
+            aggiorna("condizione_DigIn" + n + "Al", 1, d => setFlagsDigitalIn(tipo, ref d[0], 1));
             scriviAllarme("DigIn" + n + "Al", controllo, sms, mail, call, exe, az1, az2, az3, tipoRiarmo, false, unita, tempo, msg, testo, gruppo);
             scrivi("DigIn" + n + "Delay", decimi(filtro));
             scriviMsg(msg + 1, testoRientro.Text);
