@@ -33,8 +33,8 @@ namespace Easy_MyAlarm2
             }
             else
             {
-                // Bit 7 is left as it was here; only the delta bits are cleared.
-                valore &= 0xFFF3; //reset flag delta
+                // Bit 7 is cleared here together with the delta bits.
+                valore &= 0xFF73; //reset flag delta
             }
 
 
@@ -580,7 +580,7 @@ namespace Easy_MyAlarm2
                 {
                     tipoRiarmo.SelectedIndex = 1;
                 }
-                else if ((values[0] & 0x1 << 2) == 4 || ((values[0] & 0x1 << 2) == (0x1 << 2|0x1<<3)) || ((values[0] & 0x1 << 3) == (0x1 << 3) && tipoRiarmo.Items.Count == 2))
+                else if ((values[0] & (0x1 << 2 | 0x1 << 3)) == 4 || ((values[0] & (0x1 << 2 | 0x1 << 3)) == (0x1 << 2|0x1<<3) && tipoRiarmo.Items.Count == 2) || ((values[0] & 0x1 << 3) == (0x1 << 3) && tipoRiarmo.Items.Count == 2))
                 {
                     tipoRiarmo.SelectedIndex = 0;
                 }

@@ -606,8 +606,7 @@ namespace Easy_MyAlarm2
             ComboBox enL, CheckBox smsL, CheckBox mailL, CheckBox callL, CheckBox exeL, ComboBox az1L, ComboBox az2L, ComboBox az3L,
             ComboBox riarmoL, ComboBox unitaL, NumericUpDown tempoL, TextBox testoL, NumericUpDown sogliaL, uint gruppoL)
         {
-            // setAllFlagsDigitalDelta keeps bit 7 when both are off; the reader would take it as leak.
-            aggiorna("DI" + n + "_flags", 1, d => { d[0] &= ~0x80; setAllFlagsDigitalDelta(enD, tipoDelta, enL, ref d[0]); });
+            aggiorna("DI" + n + "_flags", 1, d => setAllFlagsDigitalDelta(enD, tipoDelta, enL, ref d[0]));
             bool soloLeak = enD.SelectedIndex != 1 && enL.SelectedIndex == 1;
             if (soloLeak)
                 scriviAllarme("Delta" + n + "Al", enL, smsL, mailL, callL, exeL, az1L, az2L, az3L, riarmoL, false, unitaL, tempoL, msg, testoL, gruppoL);
