@@ -484,11 +484,13 @@ namespace Easy_MyAlarm2
 		
 		private bool isOraLegale()
 		{
-			// An impossible date from the controls (day 31 in a 30-day month) makes the DateTime
-			// constructor throw.
-			DateTime data=new DateTime((int)NumUpDownYear.Value+2000, 
-			                           (int)NumUpDownMonth.Value, 
-			                           (int)NumUpDownDay.Value, 
+			// A day past the end of the month in the controls (day 31 in a 30-day month) is taken
+			// as the last day of that month.
+			int anno=(int)NumUpDownYear.Value+2000;
+			int mese=(int)NumUpDownMonth.Value;
+			DateTime data=new DateTime(anno, 
+			                           mese, 
+			                           Math.Min((int)NumUpDownDay.Value, DateTime.DaysInMonth(anno, mese)), 
 			                           (int)NumUpDownHour.Value, 
 			                           (int)NumUpDownMinute.Value, 
 			                           (int)NumUpDownSecond.Value);
