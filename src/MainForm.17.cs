@@ -290,16 +290,25 @@ namespace Easy_MyAlarm2
             // content, and later ones are left untouched.
             if (File.Exists(path_def))
             {
-                //copia il wav in formato corretto sul wav del cliente
-                File.Copy(path_def, path, true);
+                try
+                {
+                    //copia il wav in formato corretto sul wav del cliente
+                    File.Copy(path_def, path, true);
 
-                //trasforma il wav in pcm
-                string dest_pcm = Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path));
-                audio.WavToPcm(path, dest_pcm + ".pcm");
-                
-                // The index moves on only after the copy and conversion succeed. If either throws,
-                // the same index is left in place.
-                index_audioDef++;
+                    //trasforma il wav in pcm
+                    string dest_pcm = Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path));
+                    audio.WavToPcm(path, dest_pcm + ".pcm");
+
+                    // The index moves on only after the copy and conversion succeed. If either throws,
+                    // the run stops with an error.
+                    index_audioDef++;
+                }
+                catch (Exception)
+                {
+                    EasyUtil.visualizzaMsgErrore(Resources.ErrAudioGenerico, this);
+                    unlockAudio();
+                    return;
+                }
             }
             else
             {
@@ -804,7 +813,7 @@ namespace Easy_MyAlarm2
             }
             else if (comboBoxInvioLogSms.SelectedIndex == 1)
             {
-                groupBoxInvioSMS.Visible = false;
+                groupBoxInvioSMS.Visible = true;
             }
             checkBoxTempiInvio();
         }
