@@ -568,9 +568,9 @@ namespace Easy_MyAlarm2
         }
         private void checkSkipResetLog_CheckedChanged(object sender, EventArgs e)
         {
-            // Mirrors the shared eraseLogState into the second checkbox. The second checkbox's
+            // Mirrors this checkbox's state into the second checkbox. The second checkbox's
             // handler then writes its state back, keeping both boxes and the shared flag in step.
-            this.checkSkipResetLog2.Checked = EasyUtil.eraseLogState;
+            this.checkSkipResetLog2.Checked = ((CheckBox)sender).Checked;
         }
         private void checkSkipResetLog2_CheckedChanged(object sender, EventArgs e)
         {
