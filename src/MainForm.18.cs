@@ -630,10 +630,9 @@ namespace Easy_MyAlarm2
 
         private void setCounterX(string nome, int idx, ref TextBox value)
         {
-            stopTest();
-
             // Throws if the text box does not hold a number. Nothing here catches that.
             decimal v = Convert.ToDecimal(value.Text);
+            stopTest();
 
             string tipo;
             if (nome.StartsWith("tot"))

@@ -30,12 +30,12 @@ namespace Easy_MyAlarm2
 
         private void numericUpDownGPSALARMtempoComando2R_Leave(object sender, EventArgs e)
         {
-            setTempoComando(((NumericUpDown)sender).Value, 1);
+            setTempoComando(((NumericUpDown)sender).Value, 2);
         }
 
         private void numericUpDownGPSALARMtempoComando3R_Leave(object sender, EventArgs e)
         {
-            setTempoComando(((NumericUpDown)sender).Value, 1);
+            setTempoComando(((NumericUpDown)sender).Value, 3);
         }
 
         private void checkBoxDigIn1InviaSms_CheckedChanged(object sender, EventArgs e)
@@ -376,8 +376,8 @@ namespace Easy_MyAlarm2
         /// </summary>
         void setOffset(string regName, string nome, ref TextBox value)
         {
-            stopTest();
             decimal valore = Convert.ToDecimal (value.Text);
+            stopTest();
             string outs = Easy_MyAlarm2.Properties.Resources.OffsetNTC;
 
             cfgView.frmSetTest frm = new cfgView.frmSetTest( outs + " ", valore, true);
@@ -398,6 +398,10 @@ namespace Easy_MyAlarm2
                     sendModbusError(null ,true);
                 mCom.Serial_Close();
                 EasyUtil.visualizzaMsg(Properties.Resources.SendOk , this);
+            }
+            else
+            {
+                startTest(false);
             }
         }
 
