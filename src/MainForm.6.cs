@@ -38,7 +38,14 @@ namespace Easy_MyAlarm2
                 {
                     val = converter.CommandFromEnglish(val);
                 }
-                c.SelectedItem = val;
+                if (c.Items.Contains(val))
+                {
+                    c.SelectedItem = val;
+                }
+                else
+                {
+                    decodeCmb(ref c, s);
+                }
 
             }
             catch (Exception ex)
