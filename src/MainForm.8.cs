@@ -182,10 +182,9 @@ namespace Easy_MyAlarm2
                 else
                 {
                     counter++;
-                    // The bar starts at 10 and climbs 8 per poll, so after 20 polls it reaches 10
-                    // + 160. That value goes past a ProgressBar's usual maximum of 100 if the loop
+                    // The bar starts at 10 and climbs 8 per poll. It is held at 100 if the loop
                     // runs long.
-                    bar.Value += 8;
+                    bar.Value = Math.Min(bar.Value + 8, 100);
                 }
             }
             return false;
@@ -394,49 +393,59 @@ namespace Easy_MyAlarm2
 
         private void ButtonImportaRubrica_Click(object sender, EventArgs e)
         {
-            int esito;
-            // This handler has no try/catch, so a file or serial exception goes unhandled. The
-            // StreamReader is also not closed on the early return.
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.AddExtension = true;
-            openFileDialog.Multiselect = false;
-            openFileDialog.CheckFileExists = true;
-            openFileDialog.Filter = "(*.mySIM) | *.mySIM";
-            openFileDialog.Title = Resources.SelImportFile;
-            openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            try
             {
-                GroupBoxRubricaEstesa.Enabled = false;
-                string filename = openFileDialog.FileName;
-                StreamReader stream = new StreamReader(filename);
-                while(!stream.EndOfStream)
+                int esito;
+                // A file or serial exception lands in the catch. The StreamReader is closed on
+                // every path, including the early return.
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.AddExtension = true;
+                openFileDialog.Multiselect = false;
+                openFileDialog.CheckFileExists = true;
+                openFileDialog.Filter = "(*.mySIM) | *.mySIM";
+                openFileDialog.Title = Resources.SelImportFile;
+                openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string line = stream.ReadLine();
-                    // Only lines of at least 9 characters that begin with "+" are imported. All
-                    // other lines are skipped silently.
-                    if(line.Length>=9 && line.StartsWith("+"))
+                    GroupBoxRubricaEstesa.Enabled = false;
+                    string filename = openFileDialog.FileName;
+                    using (StreamReader stream = new StreamReader(filename))
                     {
-                        Debug.WriteLine("RUBRICA.ADD: " + line);
-                        esito = setNumeroRubrica(line, 0, ref ProgressBarSim);
-                        if (analizzaEsitoSim(esito))
-                            {
-                            aggiungiSIMDatagrid(line, 0, false);
-                            // The pause gives the device time between consecutive writes.
-                            Thread.Sleep(500);
-                        }
-                        else
+                        while(!stream.EndOfStream)
                         {
-                            conf.buildSimBook(ref dataGridViewSimEstesa);
-                            simOperationFail();
-                            return;
+                            string line = stream.ReadLine();
+                            // Only lines of at least 9 characters that begin with "+" are imported. All
+                            // other lines are skipped silently.
+                            if(line.Length>=9 && line.StartsWith("+"))
+                            {
+                                Debug.WriteLine("RUBRICA.ADD: " + line);
+                                esito = setNumeroRubrica(line, 0, ref ProgressBarSim);
+                                if (analizzaEsitoSim(esito))
+                                {
+                                    aggiungiSIMDatagrid(line, 0, false);
+                                    // The pause gives the device time between consecutive writes.
+                                    Thread.Sleep(500);
+                                }
+                                else
+                                {
+                                    conf.buildSimBook(ref dataGridViewSimEstesa);
+                                    simOperationFail();
+                                    return;
+                                }
+                            }
                         }
                     }
+                    conf.buildSimBook(ref dataGridViewSimEstesa);
+                    GroupBoxRubricaEstesa.Enabled = true;
+                    ProgressBarSim.Value = 0;
+                    mCom.Serial_Close();
+                    EasyUtil.visualizzaMsg(Resources.SimUpdateOK, this);
                 }
+            }
+            catch (Exception)
+            {
                 conf.buildSimBook(ref dataGridViewSimEstesa);
-                GroupBoxRubricaEstesa.Enabled = true;
-                ProgressBarSim.Value = 0;
-                mCom.Serial_Close();
-                EasyUtil.visualizzaMsg(Resources.SimUpdateOK, this);
+                simOperationFail();
             }
         }
 
