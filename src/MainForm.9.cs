@@ -144,9 +144,11 @@ namespace Easy_MyAlarm2 {
 			// above have set it. Clock sync stays editable while either GPS or GPRS is active.
 			isGPS = groupBoxGPS.Visible;
 			ComboBoxClockSync.Enabled = isGPS || isGPRS;
-			// This runs after the branches, so the clock sync selection always ends at 0, even
-			// after being set to 1 in the GPS-on branch.
-			ComboBoxClockSync.SelectedIndex = 0;
+			// This runs after the branches. With GPS off the clock sync selection is reset to 0,
+			// while the selection of 1 made in the GPS-on branch is kept.
+			if (!isGPS) {
+				ComboBoxClockSync.SelectedIndex = 0;
+			}
 			// The navigation tree is rebuilt last, once isGPS is final.
 			navTree.RefreshTree();
 		}
