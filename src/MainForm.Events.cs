@@ -383,7 +383,8 @@ namespace Easy_MyAlarm2
                 {
                     EasyUtil.visualizzaMsgErrore(Properties.Resources.NoSpazioLog, this);
                     if (dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Properties.Resources.digitale1) |
-                        dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Properties.Resources.digitale2))
+                        dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Properties.Resources.digitale2) |
+                        dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString().StartsWith(Properties.Resources.stato))
                     {
                         setAllDigital(false);
                     }
@@ -410,8 +411,9 @@ namespace Easy_MyAlarm2
                         dataGridViewLogVariabili.CurrentCell.Value = false;
                         deltaEnableLog(dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString(), false);
                     }
-                    // The flag is also cleared directly in conf.ListaVariabili, so the rebuild
-                    // below shows the reverted state.
+                    // The reverted grid goes back to conf, and the flag is also cleared directly in
+                    // conf.ListaVariabili, so the rebuild below shows the reverted state.
+                    conf.sincronizzaLog(dataGridViewLogVariabili);
                     conf.setLogListaVariabili(dataGridViewLogVariabili.Rows[dataGridViewLogVariabili.CurrentCell.RowIndex].Cells[0].Value.ToString(), false);
                     conf.buildDataGridViewLogVariabili(dataGridViewLogVariabili, conf.ListaVariabili, conf.readModbus);
                 }
@@ -774,7 +776,7 @@ namespace Easy_MyAlarm2
         /// </summary>
         private void buttonChangeEnableTimer_Click(object sender, EventArgs e)
         {
-            if (!conf.timers[dataGridViewTimers.SelectedRows[0].Index].getProtection())
+            if (dataGridViewTimers.SelectedRows.Count > 0 && !conf.timers[dataGridViewTimers.SelectedRows[0].Index].getProtection())
             {
                 int[] selected = new int[dataGridViewTimers.SelectedRows.Count];
                 for (int i = 0; i < dataGridViewTimers.SelectedRows.Count; i++)
