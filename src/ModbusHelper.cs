@@ -1834,7 +1834,7 @@ namespace Easy_MyAlarm2
                 {
                     int j = 0;
                     int r = 0;
-                    for (int i = 0; i < 3; i++)
+                    for (int i = 0; i < 4; i++)
                     {
                         if (r < regs.Length)
                         {
@@ -1848,7 +1848,7 @@ namespace Easy_MyAlarm2
                 {
                     int j = 7;
                     int r = 0;
-                    for (int i = 0; i < 3; i++)
+                    for (int i = 0; i < 4; i++)
                     {
                         if (r < regs.Length)
                         {
