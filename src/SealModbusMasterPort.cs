@@ -487,7 +487,7 @@ namespace Easy_MyAlarm2
 
             _requestFun = SealModbusMasterPort.FUN_READ_HOLDING_REGISTERS;
 
-            txBufferAdd(0x01);
+            txBufferAdd(_requestAdu);
             txBufferAdd(_requestFun);
             txBufferAdd((Byte)((_requestAddr >> 8) & 0xFF));
             txBufferAdd((Byte)((_requestAddr >> 0) & 0xFF));
@@ -515,7 +515,7 @@ namespace Easy_MyAlarm2
 
             _requestFun = SealModbusMasterPort.FUN_READ_INPUT_REGISTERS;
 
-            txBufferAdd(0x01);
+            txBufferAdd(_requestAdu);
             txBufferAdd(_requestFun);
             txBufferAdd((Byte)((_requestAddr >> 8) & 0xFF));
             txBufferAdd((Byte)((_requestAddr >> 0) & 0xFF));
@@ -545,7 +545,7 @@ namespace Easy_MyAlarm2
 
             _requestFun = SealModbusMasterPort.FUN_WRITE_SINGLE_REGISTER;
 
-            txBufferAdd(0x01);
+            txBufferAdd(_requestAdu);
             txBufferAdd(_requestFun);
             txBufferAdd((Byte)((_requestAddr >> 8) & 0xFF));
             txBufferAdd((Byte)((_requestAddr >> 0) & 0xFF));
@@ -576,7 +576,7 @@ namespace Easy_MyAlarm2
 
             _requestFun = SealModbusMasterPort.FUN_WRITE_MULTIPLE_REGISTERS;
 
-            txBufferAdd(0x01);
+            txBufferAdd(_requestAdu);
             txBufferAdd(_requestFun);
             txBufferAdd((Byte)((_requestAddr >> 8) & 0xFF));
             txBufferAdd((Byte)((_requestAddr >> 0) & 0xFF));
@@ -611,7 +611,7 @@ namespace Easy_MyAlarm2
 
             _requestFun = SealModbusMasterPort.FUN_READ_FILE_RECORD;
 
-            txBufferAdd(0x01);
+            txBufferAdd(_requestAdu);
             txBufferAdd(_requestFun);
             txBufferAdd(7);
             txBufferAdd(6);
@@ -795,6 +795,9 @@ namespace Easy_MyAlarm2
                         _aes_key = _aes_new_key;
                     }
                     byte[] dec = AesEncryption.Decrypt(aesrxbuf, _aes_key, c_rtx);
+
+                    if ((dec[0] < 1) || (dec[0] > dec.Length))
+                        return false;
 
                     for (i = 0; i < (dec[0] - 1); i++)
                         rxbuf[i] = dec[1 + i];
