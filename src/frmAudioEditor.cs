@@ -316,17 +316,28 @@ namespace Easy_MyAlarm2
             // This assumes a four-character extension such as ".wav": "msg1.wav" becomes
             // "msg1_def.wav".
             string defaultFileWAV = this.filename.Substring(0, this.filename.Length - 4) + "_def.wav";
-            if (System.IO.File.Exists(defaultFileWAV))
+            try
             {
-                // The stored message is replaced at once and the form stays open. Any pending
-                // recording in tmp.wav is kept.
-                System.IO.File.Copy(defaultFileWAV,audioFileWAV,true);
-                string pcmFileName = Path.ChangeExtension(audioFileWAV, null);
-                audio.WavToPcm(audioFileWAV, pcmFileName + ".pcm");
+                if (System.IO.File.Exists(defaultFileWAV))
+                {
+                    // The stored message is replaced at once and the form stays open. Any pending
+                    // recording in tmp.wav is kept.
+                    System.IO.File.Copy(defaultFileWAV,audioFileWAV,true);
+                    if (!File.Exists(tmpWav))
+                    {
+                        getDimensioneFile(audioFileWAV);
+                    }
+                    string pcmFileName = Path.ChangeExtension(audioFileWAV, null);
+                    audio.WavToPcm(audioFileWAV, pcmFileName + ".pcm");
+                }
+                else
+                {
+                    EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErrAudioNoDirectory, this, null);
+                }
             }
-            else
+            catch (Exception)
             {
-                EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErrAudioNoDirectory, this, null);
+                EasyUtil.visualizzaMsgErrore(Easy_MyAlarm2.Properties.Resources.ErrAudioGenerico, this, null);
             }
         }
 
