@@ -224,6 +224,8 @@ namespace Easy_MyAlarm2.Tests
         public void SimPhonebookAddReadDeleteAndClear()
         {
             var grid = F<DataGridView>(mf, "dataGridViewSimEstesa");
+            mf.ComboBoxPaeseRubrica.SelectedItem = "Taiwan";
+            Assert.Equal("+886", mf.txtNumeroAggiungereRubrica.Text);
             foreach (string n in new[] { "+393331112222", "+393334445555" })
             {
                 mf.txtNumeroAggiungereRubrica.Text = n;

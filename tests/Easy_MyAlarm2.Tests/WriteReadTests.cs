@@ -138,6 +138,11 @@ namespace Easy_MyAlarm2.Tests
             mf.comboBoxRientroDigIn3.SelectedIndex = 1;
             mf.comboBoxDigIn3Comando3R.SelectedIndex = 1;
             if (mf.comboBoxDigIn3Comando1R.Enabled) mf.comboBoxDigIn3Comando1R.SelectedIndex = 1;
+            // The GPS alarm's second command time, left by the user, is output 2's time.
+            var gps2 = Ctl<NumericUpDown>(mf, "numericUpDownGPSALARMtempoComando2R");
+            gps2.Value = Ctl<NumericUpDown>(mf, "numericUpDownTempoComando1DigIn1").Value + 3;
+            typeof(MainForm).GetMethod("numericUpDownGPSALARMtempoComando2R_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mf, new object[] { gps2, EventArgs.Empty });
+            decimal[] tempi = { Ctl<NumericUpDown>(mf, "numericUpDownTempoComando1DigIn1").Value, gps2.Value };
 
             var sent = Job(mf, FormProgressbar.INVIOCFG);
             Assert.True(sent.Item1 == DialogResult.OK, sent.Item2);
@@ -168,6 +173,24 @@ namespace Easy_MyAlarm2.Tests
             Assert.Equal(new[] { "1 0 True", "1 0 True" }, Leak(rd).Select(l => l.Item1.SelectedIndex + " " + l.Item2.SelectedIndex + " " + l.Item3.Checked));
             Assert.Equal(new[] { "2 Pump hours 1", "2 Pump hours 2", "2 Pump hours 3", "2 Pump hours 4" }, Contaore(rd).Select(h => h.Item1.SelectedIndex + " " + h.Item2.Text));
             Assert.Equal(new[] { 0, 1 }, new[] { rd.comboBoxDigIn3Comando1R.SelectedIndex, rd.comboBoxDigIn3Comando3R.SelectedIndex });
+            Assert.Equal(tempi, new[] { 1, 2 }.Select(n => Ctl<NumericUpDown>(rd, "numericUpDownTempoComando" + n + "DigIn1").Value));
+        }
+
+        [Fact]
+        public void EachDigitalInputAlarmTypeDecodesAsTheOneWritten()
+        {
+            MainForm mf = Open();
+            mf.comboBoxControlloDigIn1.SelectedIndex = 1;
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            for (int tipo = 0; tipo < mf.comboBoxDigIn1TipoAl.Items.Count; tipo++)
+            {
+                mf.comboBoxDigIn1TipoAl.SelectedIndex = tipo;
+                object[] ctrl = { mf.comboBoxControlloDigIn1, mf.comboBoxDigIn1TipoAl, mf.comboBoxHours1LogicaAl, 0 };
+                object[] condizione = { mf.comboBoxDigIn1TipoAl, 0, 1 };
+                typeof(MainForm).GetMethod("setFlagsDigInCtrl", flags).Invoke(mf, ctrl);
+                typeof(MainForm).GetMethod("setFlagsDigitalIn", flags).Invoke(mf, condizione);
+                Assert.Equal(tipo, typeof(MainForm).GetMethod("readFlagsDigitalIn", flags).Invoke(mf, new object[] { new[] { (int)condizione[1], (int)ctrl[3] } }));
+            }
         }
 
         [Fact]
