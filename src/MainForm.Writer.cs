@@ -588,13 +588,7 @@ namespace Easy_MyAlarm2
             // Bit 0 of DIn_flags is the inversion of the alarm type, or the hour counter's logic.
             aggiorna("DI" + n + "_flags", 1, d => setFlagsDigInCtrl(controllo, tipo, logica, ref d[0]));
             aggiorna("operatore_2_DigIn" + n + "Al", 0, d => setInversoOperatoreEvento(ref rientro, ref sms, ref mail, ref call, msg + 1, exe, az1R, az2R, az3R, ref d));
-            aggiorna("condizione_DigIn" + n + "Al", 1, d =>
-            {
-                setFlagsDigitalIn(tipo, ref d[0], 1);
-                // The reader takes an inverted input with bit 14 clear as type 1.
-                if (tipo.SelectedIndex == 1)
-                    d[0] &= ~16384;
-            });
+            aggiorna("condizione_DigIn" + n + "Al", 1, d => setFlagsDigitalIn(tipo, ref d[0], 1));
             scriviAllarme("DigIn" + n + "Al", controllo, sms, mail, call, exe, az1, az2, az3, tipoRiarmo, false, unita, tempo, msg, testo, gruppo);
             scrivi("DigIn" + n + "Delay", decimi(filtro));
             scriviMsg(msg + 1, testoRientro.Text);
@@ -612,8 +606,7 @@ namespace Easy_MyAlarm2
             ComboBox enL, CheckBox smsL, CheckBox mailL, CheckBox callL, CheckBox exeL, ComboBox az1L, ComboBox az2L, ComboBox az3L,
             ComboBox riarmoL, ComboBox unitaL, NumericUpDown tempoL, TextBox testoL, NumericUpDown sogliaL, uint gruppoL)
         {
-            // setAllFlagsDigitalDelta keeps bit 7 when both are off; the reader would take it as leak.
-            aggiorna("DI" + n + "_flags", 1, d => { d[0] &= ~0x80; setAllFlagsDigitalDelta(enD, tipoDelta, enL, ref d[0]); });
+            aggiorna("DI" + n + "_flags", 1, d => setAllFlagsDigitalDelta(enD, tipoDelta, enL, ref d[0]));
             bool soloLeak = enD.SelectedIndex != 1 && enL.SelectedIndex == 1;
             if (soloLeak)
                 scriviAllarme("Delta" + n + "Al", enL, smsL, mailL, callL, exeL, az1L, az2L, az3L, riarmoL, false, unitaL, tempoL, msg, testoL, gruppoL);
