@@ -5,7 +5,7 @@ namespace Easy_MyAlarm2
     /// entry). Rule: each value is the member name without its "key"/"Key" prefix. Exceptions: the
     /// names the converter and the ini reader already use: keyConf = "Configurazione", keyGprs =
     /// "GPRS", keycomboGprsAbilSIM = "gprs_abil" (EMY2_Converter/XMLProject.cs), sezGenerale =
-    /// "GENERAL", keyLang = "LANGUAGE" (MainForm.sezGenerale/keyLang, read in MainForm.2.cs).
+    /// "GENERAL", keyLang = "LANGUAGE" (MainForm.sezGenerale/keyLang, read in MainForm.Startup.cs).
     /// </summary>
     public class LabelDefines
     {

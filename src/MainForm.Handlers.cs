@@ -7,7 +7,7 @@ namespace Easy_MyAlarm2
 	/// <summary>
 	/// Event handlers the designer wires without a body elsewhere (digital input 4, the simple
 	/// alarm-type combos, counters, totalisers, delta, leak, blackout, boiler, ring) and the SIM
-	/// phonebook helpers of MainForm.8.cs. Each follows its siblings on the same or a like page.
+	/// phonebook helpers of MainForm.PhonebookPoolDawnDusk.cs. Each follows its siblings on the same or a like page.
 	/// </summary>
 	public partial class MainForm : Form
 	{
@@ -42,7 +42,7 @@ namespace Easy_MyAlarm2
 		}
 		#endregion
 
-		#region Digital input 4 and re-arm units (siblings: MainForm.7.cs, DigIn1-3)
+		#region Digital input 4 and re-arm units (siblings: MainForm.InputAlarmHandlers.cs, DigIn1-3)
 		private void comboBoxControlloDigIn4_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (this.comboBoxControlloDigIn4.SelectedIndex == 0)
@@ -482,7 +482,7 @@ namespace Easy_MyAlarm2
 		}
 		#endregion
 
-		#region SIM phonebook (MainForm.8.cs)
+		#region SIM phonebook (MainForm.PhonebookPoolDawnDusk.cs)
 		/// <summary>
 		/// Adds an entry to the local SIM book; the callers then rebuild the grid from it with
 		/// conf.buildSimBook. The empty flag is what the grid's third column (reserved) shows, and

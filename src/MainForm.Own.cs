@@ -31,7 +31,7 @@ namespace Easy_MyAlarm2
         private const int TAB_ANA1 = 103;
         private const int TAB_ANA2 = 104;
 
-        /// <summary>The GPS template (its pages 42/43) and the simple security one (audio by SIM type, as MainForm.3.cs does for 3).</summary>
+        /// <summary>The GPS template (its pages 42/43) and the simple security one (audio by SIM type, as MainForm.MenuAndTemplates.cs does for 3).</summary>
         private const int TEMPLATE_TCASINT = (int)EasyTemplateIndex.MYGPS_EXPERT;
         private const int TEMPLATE_CASINTELLIGENTE = (int)EasyTemplateIndex.MYSECURITY_SIMPLE;
 

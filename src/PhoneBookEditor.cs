@@ -6,7 +6,7 @@ namespace Easy_MyAlarm2
 {
     /// <summary>
     /// The SIM phonebook of the connected unit: list, add, delete. It goes through MainForm's own
-    /// register-9000 SIM commands (MainForm.8.cs) and keeps conf.simBook, as the phonebook page
+    /// register-9000 SIM commands (MainForm.PhonebookPoolDawnDusk.cs) and keeps conf.simBook, as the phonebook page
     /// does. It is opened with a bare ShowDialog(), so MainForm is found among the open forms.
     /// </summary>
     public partial class PhoneBookEditor : Form

@@ -63,7 +63,7 @@ namespace Easy_MyAlarm2.Tests
             MainForm mf = OpenThroughStartForm(0);
             Assert.Same(mf.TabsArray[4], mf.Tab.TabPages[0]);
             Click(mf.TabsArray[4], "ButtonCaldaie_myalarm2");
-            // path_caldaie (MainForm.2.cs), less the pages IsTabToSkip passes over now.
+            // path_caldaie (MainForm.Startup.cs), less the pages IsTabToSkip passes over now.
             int[] path = { 9, 10, 12, 13, 41, 14, 31, 30, 26, 28, 29, 17 };
             int[] pages = path.Where(p => !mf.IsTabToSkip(p)).ToArray();
             Assert.Same(mf.TabsArray[pages[0]], mf.Tab.TabPages[0]);

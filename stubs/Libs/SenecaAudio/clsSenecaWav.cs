@@ -1,5 +1,5 @@
 // Small working replacement of the outside in-house audio library "SenecaAudio" (class clsSenecaWav), which no
-// package registry serves: only the members the program calls (frmAudioEditor.cs, MainForm.2.cs/MainForm.17.cs).
+// package registry serves: only the members the program calls (frmAudioEditor.cs, MainForm.Startup.cs/MainForm.Audio.cs).
 // WAV writing and WAV -> raw PCM conversion are real. The machine has no sound card, so the microphone and the
 // speaker are plain stand-ins: the "microphone" takes its samples, in real time, from the WAV file named by the
 // environment variable EASY_MYALARM2_MIC_WAV (silence when unset or unreadable); the "speaker" reads the file
