@@ -82,7 +82,7 @@ namespace Easy_MyAlarm2
                 }
                 if (!_isChangeKey)
                     MY2RTU.setChangeAes(password);
-                MY2RTU.WriteRegs(9000, vect);
+                MY2RTU.WriteRegs(MY2Model.REQ_EXE_ADDR, vect);
                 MY2RTU.setAesKey(password);
             }
             else

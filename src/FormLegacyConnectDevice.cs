@@ -445,13 +445,13 @@ namespace Easy_MyAlarm2
                     }
                     // Each step of the start sequence has its own error code, so a failure report
                     // shows which write got no response.
-                    response = _mainFormReference.mRtu.Write_Single_Register(9000, 4);
+                    response = _mainFormReference.mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET_CONFIG);
                     if (response.Length == 0)
                     {
                         fwUpdateFail(null, "E0009");
                         return;
                     }
-                    response = _mainFormReference.mRtu.Write_Single_Register(9000, 16);
+                    response = _mainFormReference.mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, 16);
                     if (response.Length == 0)
                     {
                         fwUpdateFail(null, "E0008");
@@ -460,7 +460,7 @@ namespace Easy_MyAlarm2
                     // This blocks the UI thread for 20 seconds. The loop below blocks it for 10
                     // more, and the dialog does not respond meanwhile.
                     attesaInutile(ref barUpdate, 0, 9, 20);
-                    response = _mainFormReference.mRtu.Write_Single_Register(9000, 0xFB00);
+                    response = _mainFormReference.mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_FW_START);
                     if (response.Length == 0)
                     {
                         fwUpdateFail(null, "E0007");
@@ -503,7 +503,7 @@ namespace Easy_MyAlarm2
                 }
                 if (full == true)
                 {
-                    response = _mainFormReference.mRtu.Write_Multiple_Register(9000, 67, ref Buffer);
+                    response = _mainFormReference.mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 67, ref Buffer);
                     if (response.Length == 0)
                     {
                         fwUpdateFail(null, "E0006");
@@ -515,13 +515,13 @@ namespace Easy_MyAlarm2
                 // 9000.
                 if (_mainFormReference.firmwareUpdateIndex == 4064)
                 {
-                    response = _mainFormReference.mRtu.Write_Single_Register(9000, 0xFB02);
+                    response = _mainFormReference.mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_FW_END);
                     if (response.Length == 0)
                     {
                         fwUpdateFail(null, "E0004");
                         return;
                     }
-                    response = _mainFormReference.mRtu.Write_Single_Register(9000, 1);
+                    response = _mainFormReference.mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET);
                     if (response.Length == 0)
                     {
                         fwUpdateFail(null, "E0005");

@@ -390,10 +390,10 @@ namespace Easy_MyAlarm2
                 frm.Close();
                 // Register 9000 gets 5 and then 1, in that order. An empty response to either
                 // write is passed to sendModbusError.
-                var res = mRtu.Write_Single_Register(9000, 5);
+                var res = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_SAVE_CONFIG);
                 if ((res.Length == 0))
                     sendModbusError(null , true);
-                res = mRtu.Write_Single_Register(9000, 1);
+                res = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET);
                 if ((res.Length == 0))
                     sendModbusError(null ,true);
                 mCom.Serial_Close();

@@ -583,17 +583,17 @@ namespace Easy_MyAlarm2
                     barUpdate.Visible = true;
 
                     // inviamo il codice dei flags
-                    bytes = mRtu.Write_Single_Register(9000, 4);
+                    bytes = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET_CONFIG);
                     // An empty reply from any write counts as a failure and goes through the
                     // single retry in fwUpdateFail.
                     if (bytes.Length == 0) { fwUpdateFail(); return; }
 
-                    bytes = mRtu.Write_Single_Register(9000, 16);
+                    bytes = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, 16);
                     if (bytes.Length == 0) { fwUpdateFail(); return; }
 
                     attesaInutile(ref barUpdate, 0, 9, 20);
 
-                    bytes = mRtu.Write_Single_Register(9000, 64256);
+                    bytes = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_FW_START);
                     if (bytes.Length == 0) { fwUpdateFail(); return; }
 
                     // These five 2-second sleeps run on the UI thread, so the form does not
@@ -632,7 +632,7 @@ namespace Easy_MyAlarm2
                 // IndexOutOfRange, which goes to fwUpdateFail.
                 if (write)
                 {
-                    bytes = mRtu.Write_Multiple_Register(9000, 67, ref word);
+                    bytes = mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 67, ref word);
                     if (bytes.Length == 0) { fwUpdateFail(); return; }
                 }
                 firmwareUpdateIndex++;
@@ -640,10 +640,10 @@ namespace Easy_MyAlarm2
                 // If either fails, the usual retry runs, starting again from page 0.
                 if (firmwareUpdateIndex == 4064)
                 {
-                    bytes = mRtu.Write_Single_Register(9000, 64258);
+                    bytes = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_FW_END);
                     if (bytes.Length == 0) { fwUpdateFail(); return; }
 
-                    bytes = mRtu.Write_Single_Register(9000, 1);
+                    bytes = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET);
                     if (bytes.Length == 0) { fwUpdateFail(); return; }
                     mCom.Serial_Close();
 

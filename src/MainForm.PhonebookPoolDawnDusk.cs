@@ -73,7 +73,7 @@ namespace Easy_MyAlarm2
             // The number is packed into 10 registers starting at offset 2, after the command and
             // the index.
             EasyUtil.stringaToRegistro(numero, 10, ref risultato, 2);
-            esito = mRtu.Write_Multiple_Register(9000, 12, ref risultato);
+            esito = mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 12, ref risultato);
             // An empty reply means the write got no answer. SIM_ERROR is returned so that
             // analizzaEsitoSim treats it as a failure.
             if (esito.Length == 0)
@@ -88,7 +88,7 @@ namespace Easy_MyAlarm2
             // last word read is returned without bit 15 set.
             while (!((risultato[0] & 0x8000) == 0x8000) & iterCount < maxWait) //Polling...
             {
-                risultato = mRtu.Read_Holding_Registers(9000, 1);
+                risultato = mRtu.Read_Holding_Registers(MY2Model.REQ_EXE_ADDR, 1);
                 if ((risultato[0] & SIM_MISS) == SIM_MISS)
                     break;
                 if ((risultato[0] & SIM_ERROR) == SIM_ERROR)
@@ -117,7 +117,7 @@ namespace Easy_MyAlarm2
         private bool getNumeroRubrica(int[] query, ref int[] values)
         {
             byte[] esito;
-            esito = mRtu.Write_Multiple_Register(9000, 2, ref query);
+            esito = mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 2, ref query);
             if (esito.Length == 0)
                 return false;
             // Writing into values[0] assumes the caller passes an array of at least one element.
@@ -128,7 +128,7 @@ namespace Easy_MyAlarm2
             {
                 // While polling, values is reassigned to a 1-element array, and it only becomes 12
                 // elements again on the final read.
-                values = mRtu.Read_Holding_Registers(9000, 1);
+                values = mRtu.Read_Holding_Registers(MY2Model.REQ_EXE_ADDR, 1);
                 if ((values[0] & SIM_ERROR) == SIM_ERROR)
                     return false;
                 if ((values[0] & SIM_MISS) == SIM_MISS)
@@ -139,7 +139,7 @@ namespace Easy_MyAlarm2
             // Bit 15 is checked again because the loop can also end when the poll count runs out.
             if ((values[0] & 0x8000) == 0x8000)
             {
-                values = mRtu.Read_Holding_Registers(9000, 12);
+                values = mRtu.Read_Holding_Registers(MY2Model.REQ_EXE_ADDR, 12);
                 if (values.Length == 0)
                     return false;
                 else
@@ -159,7 +159,7 @@ namespace Easy_MyAlarm2
             bar.Value = 0;
             startComm();
             int[] vect;
-            byte[] esito = mRtu.Write_Single_Register(9000, SIM_CLEAR);
+            byte[] esito = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, SIM_CLEAR);
             if (esito.Length == 0)
                 return false;
             bar.Value = 10;

@@ -137,7 +137,7 @@ namespace Easy_MyAlarm2
             try
             {
                 openDoor();
-                byte[] ret = mRtu.Write_Multiple_Register(9000, values.Length, ref values);
+                byte[] ret = mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, values.Length, ref values);
                 if (ret.Length == 0) { sendTestError(null); }
                 mCom.Serial_Close();
 
@@ -574,10 +574,10 @@ namespace Easy_MyAlarm2
                 openDoor();
                 // Command 16 is sent to register 9000, then there is a fixed wait with a progress
                 // bar, then command 1. The second write is skipped if the first gets no reply.
-                byte[] ret = mRtu.Write_Single_Register(9000, 16);
+                byte[] ret = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, 16);
                 if (ret.Length == 0) { sendTestError(null); return; }
                 attesaInutile(ref pBarTest, 0, 100, 15);
-                ret = mRtu.Write_Single_Register(9000, 1);
+                ret = mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET);
                 if (ret.Length == 0) { sendTestError(null); return; }
                 EasyUtil.visualizzaMsg(Properties.Resources.delFlashOk, this);
             }
@@ -704,7 +704,7 @@ namespace Easy_MyAlarm2
 
                 openDoor();
 
-                byte[] ret = mRtu.Write_Multiple_Register(9000, 3, ref vet);
+                byte[] ret = mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 3, ref vet);
                 if (ret.Length == 0) { sendTestError(null); return; }
 
                 if (mCom.Serial_isOpen())
@@ -848,7 +848,7 @@ namespace Easy_MyAlarm2
                 registro[3] = data.Day + (data.Hour << 8);
                 registro[4] = data.Minute + (data.Second << 8);
 
-                ret = mRtu.Write_Multiple_Register(9000, 5, ref registro);
+                ret = mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 5, ref registro);
                 if (ret.Length == 0) { sendTestError(null); }
             }
             catch (Exception e) { sendTestError(e); return; }

@@ -777,7 +777,7 @@ namespace Easy_MyAlarm2
                 };
                 // Three registers are written starting at 9000. An empty reply is reported as an
                 // error through sendTestError.
-                byte[] tmp = this.mRtu.Write_Multiple_Register(9000, 3, ref regs);
+                byte[] tmp = this.mRtu.Write_Multiple_Register(MY2Model.REQ_EXE_ADDR, 3, ref regs);
                 if (tmp.Length == 0)
                 {
                     this.sendTestError(null);

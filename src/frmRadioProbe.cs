@@ -244,10 +244,10 @@ namespace Easy_MyAlarm2
                 cfg[3] = (canale > 5 ? 7 : 5) << 1;
                 if (mRtu.Write_Multiple_Register(reg, 4, ref cfg).Length == 0)
                     throw new Exception(Resources.SendErr);
-                if (mRtu.Write_Single_Register(9000, 5).Length == 0)
+                if (mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_SAVE_CONFIG).Length == 0)
                     throw new Exception(Resources.SendErr);
                 // The unit restarts on this one and may not answer it.
-                mRtu.Write_Single_Register(9000, 1);
+                mRtu.Write_Single_Register(MY2Model.REQ_EXE_ADDR, MY2Model.MODBUS_EXE_RESET);
                 mCom.Serial_Close();
                 comboCanale.SelectedIndex = comboBoxCanale.SelectedIndex;
                 EasyUtil.visualizzaMsg(Resources.SendOk, this);
