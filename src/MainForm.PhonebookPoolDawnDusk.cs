@@ -297,9 +297,15 @@ namespace Easy_MyAlarm2
 
                     if (analizzaEsitoSim(esito, true))
                     {
-                        // The grid row is added with index 0 rather than the slot the device used.
-                        // A delete of this row before a re-read would therefore target slot 0.
-                        aggiungiSIMDatagrid(txtNumeroAggiungereRubrica.Text, 0, false);
+                        // The book is read back, so that each row holds the slot the device used,
+                        // which a delete then targets.
+                        conf.simBook.Clear();
+                        if (!leggiRubricaSim(ref ProgressBarSim))
+                        {
+                            conf.buildSimBook(ref dataGridViewSimEstesa);
+                            simOperationFail();
+                            return;
+                        }
                         conf.buildSimBook(ref dataGridViewSimEstesa);
                         txtNumeroAggiungereRubrica.Text = "";
                     }
@@ -434,6 +440,15 @@ namespace Easy_MyAlarm2
                                 }
                             }
                         }
+                    }
+                    // The book is read back, so that the imported rows hold the slots the device
+                    // used, which a delete then targets.
+                    conf.simBook.Clear();
+                    if (!leggiRubricaSim(ref ProgressBarSim))
+                    {
+                        conf.buildSimBook(ref dataGridViewSimEstesa);
+                        simOperationFail();
+                        return;
                     }
                     conf.buildSimBook(ref dataGridViewSimEstesa);
                     GroupBoxRubricaEstesa.Enabled = true;

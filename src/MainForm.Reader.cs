@@ -402,8 +402,8 @@ namespace Easy_MyAlarm2
                 registri.getReg_LenFromLabel("MailContact", ref reg, ref len);
                 // Mail slots are 26 registers each (2 for the group, 24 for the text). Unlike the
                 // phone table, reading stops at the first slot whose group is 0, so a gap hides
-                // all later addresses. The loop has no fixed upper count.
-                while (end == false)
+                // all later addresses. A full table ends the read at its last slot.
+                while (end == false && conf.mailAdd.Count < len / 26)
                 {
                     DataTypes.Contact mail = new DataTypes.Contact();
                     data = mRtu.Read_Holding_Registers(reg, 2);

@@ -1622,7 +1622,7 @@ namespace Easy_MyAlarm2
             }
             else
             {
-                return ModbusRegMode.ReadOnly;
+                return ModbusRegMode.ReadWrite;
             }
         }
 

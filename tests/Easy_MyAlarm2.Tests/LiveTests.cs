@@ -231,6 +231,8 @@ namespace Easy_MyAlarm2.Tests
                 mf.txtNumeroAggiungereRubrica.Text = n;
                 Call(mf, "btnAggiungiRubrica_Click");
             }
+            // Each added row already holds its slot, so it can be deleted before a read.
+            Assert.Equal(new[] { "1 +393331112222", "2 +393334445555" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value));
             Call(mf, "btnLeggiTuttaRubrica_Click");
             Assert.Equal(new[] { "1 +393331112222", "2 +393334445555" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value));
 
@@ -256,6 +258,7 @@ namespace Easy_MyAlarm2.Tests
             AnswerFile(inFile);
             Call(mf, "ButtonImportaRubrica_Click");
             Assert.Equal(2, Regs("simNumbers", 2)[1] & 0xFF);
+            Assert.Equal(new object[] { 1, 2 }, F<DataGridView>(mf, "dataGridViewSimEstesa").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
 
             Call(mf, "btnLeggiTuttaRubrica_Click");
             AnswerFile(outFile);

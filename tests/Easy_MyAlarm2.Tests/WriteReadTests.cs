@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -96,6 +97,8 @@ namespace Easy_MyAlarm2.Tests
             mf.conf.phoneNum.Add(new Contact("+393331112222", 0x80000003));
             mf.conf.phoneNum.Add(new Contact("3471234567", 0x4));
             mf.conf.mailAdd.Add(new Contact("guard@example.com", 0x2));
+            string[] mails = new[] { "guard@example.com/2" }.Concat(Enumerable.Range(1, 19).Select(i => "m" + i + "@example.com/1")).ToArray();
+            foreach (string m in mails.Skip(1)) mf.conf.mailAdd.Add(new Contact(m.Split('/')[0], 0x1));
             mf.comboTipoSIM.SelectedIndex = 1;
             mf.comboPinAbilSIM.SelectedIndex = 1;
             mf.comboBoxEnableGSM.SelectedIndex = 1;
@@ -148,13 +151,21 @@ namespace Easy_MyAlarm2.Tests
             Assert.True(sent.Item1 == DialogResult.OK, sent.Item2);
             Assert.Contains(Properties.Resources.SendOk, sent.Item2);
             Assert.Matches(@"command 5 [\s\S]*reset", File.ReadAllText(run + ".log"));
+            // The mail table is full: the registers after its 20th slot hold no end mark.
+            var com = new Controlli.clsSeriale();
+            var rtu = new Controlli.clsModbus();
+            com.Serial_Open(run, 115200, Parity.None, 8, StopBits.One, 500, Handshake.None);
+            rtu.Modbus_setSerial(ref com);
+            int[] pieno = { 0, 2 };
+            Assert.NotEmpty(rtu.Write_Multiple_Register(((modRegList)typeof(MainForm).GetField("registri", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(mf)).getRegFromLabel("MailContact") + 520, 2, ref pieno));
+            com.Serial_Close();
             decimal[] data = { mf.NumUpDownYear.Value, mf.NumUpDownMonth.Value, mf.NumUpDownDay.Value, mf.NumUpDownHour.Value, mf.NumUpDownMinute.Value };
             MainForm rd = Open();
             var read = Job(rd, FormProgressbar.LOAD_CFG);
             Assert.True(read.Item1 == DialogResult.OK, read.Item2);
             Assert.Equal(data, new[] { rd.NumUpDownYear, rd.NumUpDownMonth, rd.NumUpDownDay, rd.NumUpDownHour, rd.NumUpDownMinute }.Select(n => n.Value));
             Assert.Equal(new[] { "+393331112222/2147483651", "3471234567/4" }, rd.conf.phoneNum.Select(c => c.contatto + "/" + c.group));
-            Assert.Equal(new[] { "guard@example.com/2" }, rd.conf.mailAdd.Select(c => c.contatto + "/" + c.group));
+            Assert.Equal(mails, rd.conf.mailAdd.Select(c => c.contatto + "/" + c.group));
             Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { rd.comboTipoSIM, rd.comboPinAbilSIM, rd.comboBoxEnableGSM, rd.comboBoxEnableSimEstesa }.Select(c => c.SelectedIndex));
             Assert.Equal("4321", rd.textPinCodeSIM.Text);
             Assert.Equal("web.example", rd.txtApnGprsSIM.Text);
